@@ -362,21 +362,6 @@ namespace Android.App.Csdk {
 			}
 		}
 
-		[global::Android.Runtime.Register ("addForegroundNotifyPermissionWhiteList", "(Ljava/util/List;)V", "GetAddForegroundNotifyPermissionWhiteList_Ljava_util_List_Handler")]
-		public virtual unsafe void AddForegroundNotifyPermissionWhiteList (global::System.Collections.Generic.IList<string>? var1)
-		{
-			const string __id = "addForegroundNotifyPermissionWhiteList.(Ljava/util/List;)V";
-			var native_var1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (var1);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_var1);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-			} finally {
-				global::System.GC.KeepAlive (var1);
-				JNIEnv.DeleteLocalRef (native_var1);
-			}
-		}
-
 #pragma warning disable 0169
 		/// <summary>
 		/// Looked up by name from the Register attribute's third argument. Renaming this method
