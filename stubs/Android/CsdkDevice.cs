@@ -70,11 +70,10 @@ namespace StandIn
 			case "get":
 			case "is":
 				return Values.TryGetValue (Key (key, args), out var value) && Fits (ret, value) ? value : Default (ret, false);
-			case "add":
-			case "remove":
+			case "add" or "remove" when args is [List<object?> items, ..]:
 				if (!(Values.GetValueOrDefault (key) is List<object?> kept))
 					Values [key] = kept = new List<object?> ();
-				foreach (var item in (List<object?>) args [0]!) {
+				foreach (var item in items) {
 					kept.Remove (item);
 					if (verb.Groups [1].Value == "add")
 						kept.Add (item);

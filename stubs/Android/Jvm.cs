@@ -155,7 +155,7 @@ namespace StandIn
 			const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
 			for (var t = peerType; t != null; t = t.BaseType) {
 				foreach (var m in t.GetMethods (all)) {
-					var r = m.GetCustomAttribute<RegisterAttribute> ();
+					var r = m.GetCustomAttribute<RegisterAttribute> (false);
 					if (r == null || r.Name != name || r.Signature != descriptor || string.IsNullOrEmpty (r.Connector))
 						continue;
 					var least = peerType.GetMethod (m.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
