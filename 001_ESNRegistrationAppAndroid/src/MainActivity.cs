@@ -57,6 +57,7 @@ namespace ESNRegistrationAppAndroid
             RequestStorageAccess();
             registerButton.Click += RegisterButton_Click;
             okButton.Click += OkButton_Click;
+            serialNumber.Click += SerialNumber_Click;
         }
         private void OkButton_Click(object sender, EventArgs e)
         {

@@ -184,7 +184,7 @@ namespace Android.Widget
 
 	public class TextView : View
 	{
-		public string? Text { get; set; }
+		public string? Text { get; set; } = "";
 		public int CurrentTextColor { get; private set; } = unchecked ((int) 0xFF000000);
 		public void SetTextColor (Android.Graphics.Color color) => CurrentTextColor = color.ToArgb ();
 	}

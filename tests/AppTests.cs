@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using Android.App;
+using Android.Content.PM;
+using Android.Provider;
+using Android.Widget;
+using AndroidX.AppCompat.App;
+using StandIn;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>Jobs A1, A4, A5, A6: MainActivity as the stand-in host launches it.</summary>
+	public class AppTests : IDisposable
+	{
+		readonly string previousDirectory = Environment.CurrentDirectory;
+		protected readonly string workDirectory = Directory.CreateTempSubdirectory ("esn-app").FullName;
+
+		public AppTests ()
+		{
+			Environment.CurrentDirectory = workDirectory;
+			CsdkDevice.Reset ();
+			Host.Toasts.Clear ();
+			Host.StartedActivities.Clear ();
+			AppCompatDelegate.DefaultNightMode = -1;
+		}
+
+		public void Dispose () => Environment.CurrentDirectory = previousDirectory;
+
+		/// <summary>The DeviceInfo folder as MainActivity builds its path.</summary>
+		protected static string DeviceInfoDirectory => Environment.CurrentDirectory + "storage/emulated/0/DeviceInfo";
+
+		protected static Activity Launch (string serial, string model = "TB300FU", bool allFilesAccess = true)
+		{
+			CsdkDevice.DeviceInfo [2] = serial;
+			Android.OS.Build.Model = model;
+			Android.OS.Environment.IsExternalStorageManager = allFilesAccess;
+			return Host.Launch (typeof (ESNRegistrationAppAndroid.MainActivity).Assembly);
+		}
+
+		protected static TextView View (Activity activity, string id) => (TextView) Host.FindView (activity, id);
+
+		[Fact]
+		public void A1_LaunchShowsSerialSetsNightModeAndAsksForAccess ()
+		{
+			var activity = Launch ("SN-A1", "TB330XU", allFilesAccess: false);
+			Assert.Equal ("SN-A1", View (activity, "textSerialNumber").Text);
+			Assert.Equal (2, AppCompatDelegate.DefaultNightMode);
+			var (intent, requestCode) = Assert.Single (Host.StartedActivities);
+			Assert.Equal (Settings.ActionManageAppAllFilesAccessPermission, intent.Action);
+			Assert.Equal ("package:com.esnregistrationappandroid", intent.Data!.ToString ());
+			Assert.Equal (3, requestCode);
+
+			Host.StartedActivities.Clear ();
+			AppCompatDelegate.DefaultNightMode = -1;
+			Launch ("SN-A1", "TB300FU", allFilesAccess: true);
+			Assert.Equal (-1, AppCompatDelegate.DefaultNightMode);
+			Assert.Empty (Host.StartedActivities);
+		}
+
+		[Fact]
+		public void A4_TapSerialRereadsItFromFile ()
+		{
+			var activity = Launch ("SN-CSDK");
+			var serial = View (activity, "textSerialNumber");
+
+			serial.PerformClick ();
+			Assert.Equal ("", serial.Text);
+			Assert.Equal ("Unable to find the Device Info text file", Assert.Single (Host.Toasts));
+
+			Directory.CreateDirectory (DeviceInfoDirectory);
+			File.WriteAllLines (DeviceInfoDirectory + "/serialNumber.txt", new [] { "SN-FILE", "second line" });
+			serial.PerformClick ();
+			Assert.Equal ("SN-FILE", serial.Text);
+
+			Android.OS.Environment.IsExternalStorageManager = false;
+			serial.PerformClick ();
+			var (intent, _) = Assert.Single (Host.StartedActivities);
+			Assert.Equal (Settings.ActionManageAllFilesAccessPermission, intent.Action);
+		}
+
+		[Fact]
+		public void A5_OkExitsTheExample ()
+		{
+			var start = new System.Diagnostics.ProcessStartInfo ("dotnet", new [] { Path.Combine (AppContext.BaseDirectory, "Example.dll"), "SN-A5", "TB300FU", "--all-files-access" }) {
+				RedirectStandardInput = true,
+				RedirectStandardOutput = true,
+			};
+			using var example = System.Diagnostics.Process.Start (start)!;
+			example.StandardInput.WriteLine ("tap okButton");
+			example.StandardInput.WriteLine ("type esnDetail never read");
+			string output = example.StandardOutput.ReadToEnd ();
+			Assert.True (example.WaitForExit (60000));
+			Assert.Equal (0, example.ExitCode);
+			Assert.Contains ("textSerialNumber TextView \"SN-A5\"", output);
+			Assert.DoesNotContain ("never read", output);
+		}
+
+		[Fact]
+		public void A6_PermissionResultsReachEssentials ()
+		{
+			var activity = Launch ("SN-A6");
+			Assert.Same (activity, Xamarin.Essentials.Platform.CurrentActivity);
+			var permissions = new [] { "android.permission.CAMERA" };
+			var results = new [] { Permission.Granted };
+			activity.OnRequestPermissionsResult (7, permissions, results);
+			Assert.Equal ((7, permissions, results), Xamarin.Essentials.Platform.PermissionResults [^1]);
+		}
+	}
+}
