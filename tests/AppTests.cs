@@ -10,13 +10,13 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Jobs A1, A4, A5, A6: MainActivity as the stand-in host launches it.</summary>
-	public class AppTests : IDisposable
+	/// <summary>Starts MainActivity as the stand-in host does, in a temporary working directory.</summary>
+	public abstract class AppHost : IDisposable
 	{
 		readonly string previousDirectory = Environment.CurrentDirectory;
 		protected readonly string workDirectory = Directory.CreateTempSubdirectory ("esn-app").FullName;
 
-		public AppTests ()
+		protected AppHost ()
 		{
 			Environment.CurrentDirectory = workDirectory;
 			CsdkDevice.Reset ();
@@ -25,7 +25,13 @@ namespace Tests
 			AppCompatDelegate.DefaultNightMode = -1;
 		}
 
-		public void Dispose () => Environment.CurrentDirectory = previousDirectory;
+		public virtual void Dispose ()
+		{
+			Environment.CurrentDirectory = previousDirectory;
+			Directory.Delete (workDirectory, true);
+			if (Directory.Exists (workDirectory + "storage"))
+				Directory.Delete (workDirectory + "storage", true);
+		}
 
 		/// <summary>The DeviceInfo folder as MainActivity builds its path.</summary>
 		protected static string DeviceInfoDirectory => Environment.CurrentDirectory + "storage/emulated/0/DeviceInfo";
@@ -39,6 +45,11 @@ namespace Tests
 		}
 
 		protected static TextView View (Activity activity, string id) => (TextView) Host.FindView (activity, id);
+	}
+
+	/// <summary>Jobs A1, A4, A5, A6: MainActivity as the stand-in host launches it.</summary>
+	public class AppTests : AppHost
+	{
 
 		[Fact]
 		public void A1_LaunchShowsSerialSetsNightModeAndAsksForAccess ()

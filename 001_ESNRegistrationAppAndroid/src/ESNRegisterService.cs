@@ -36,8 +36,9 @@ namespace ESNRegistrationAppAndroid
 
         public ESNRegisterService()
         {
-            this.url = "https://mdm-server.example";
-            this.disUri = new Uri("https://mdm-server.example/");
+            // ESN_SERVER_URL, when set, points the app at another server (a replacement on 127.0.0.1).
+            this.url = Environment.GetEnvironmentVariable("ESN_SERVER_URL") ?? "https://mdm-server.example";
+            this.disUri = new Uri(this.url + "/");
             this.apiKey = "YOUR_API_KEY";
             this.userName = "YOUR_API_USER";
             this.password = "YOUR_API_PASSWORD";
@@ -85,9 +86,8 @@ namespace ESNRegistrationAppAndroid
         }
         /// <summary>
         /// Needs esnCustomColumnId and deviceId set beforehand. Returns true only for a success
-        /// status whose body contains "SUCCESS". If the status is a success but that text is
-        /// missing, the body is kept in esnUpdateResult. A failure status leaves esnUpdateResult
-        /// unchanged.
+        /// status whose body contains "SUCCESS". Otherwise, whatever the status, the body is kept
+        /// in esnUpdateResult.
         /// </summary>
         public bool UpdateESN(string esnNumber)
         {
@@ -109,18 +109,15 @@ namespace ESNRegistrationAppAndroid
                 // click handler, the UI freezes for the whole round trip.
                 HttpResponseMessage responseMessage = httpClient.PutAsync(builder.Uri, data).Result;
                 var content = responseMessage.Content;
-                if (responseMessage.IsSuccessStatusCode)
+                var apiResponse = content.ReadAsStringAsync().Result;
+                // Case-sensitive substring test on the raw response body.
+                if (responseMessage.IsSuccessStatusCode && apiResponse.Contains("SUCCESS"))
                 {
-                    var apiResponse = content.ReadAsStringAsync().Result;
-                    // Case-sensitive substring test on the raw response body.
-                    if(apiResponse.Contains("SUCCESS"))
-                    {
-                        result = true;
-                    }
-                    else
-                    {
-                        this.esnUpdateResult = apiResponse;
-                    }
+                    result = true;
+                }
+                else
+                {
+                    this.esnUpdateResult = apiResponse;
                 }
             }
             return result;

@@ -109,8 +109,7 @@ namespace ESNRegistrationAppAndroid
         }
         /// <summary>
         /// Appends the typed ESN as one line to esnNumber.txt; the return value is always empty.
-        /// When the DeviceInfo folder is missing, this call only creates it, and the line is
-        /// appended on a later call.
+        /// When the DeviceInfo folder is missing, this call creates it first.
         /// </summary>
         private string WriteESNNumberToFile()
         {
@@ -125,29 +124,26 @@ namespace ESNRegistrationAppAndroid
                     Directory.CreateDirectory(baseDir + "/DeviceInfo");
                     System.Threading.Thread.Sleep(1000);
                 }
+                // Append mode creates the file if it is absent and never truncates lines
+                // already there.
+                using (StreamWriter sw = new StreamWriter(esnFilePath, true))
+                {
+                    sw.Close();
+                    System.Threading.Thread.Sleep(1000);
+                }
+                if (File.Exists(esnFilePath))
+                {
+                    using (StreamWriter writer = new StreamWriter(esnFilePath, true))
+                    {
+                        // Write the text
+                        writer.WriteLine(this.esnNumber.Text);
+                        writer.Close();
+                    }
+                }
                 else
                 {
-                    // Append mode creates the file if it is absent and never truncates lines
-                    // already there.
-                    using (StreamWriter sw = new StreamWriter(esnFilePath, true))
-                    {
-                        sw.Close();
-                        System.Threading.Thread.Sleep(1000);
-                    }
-                    if (File.Exists(esnFilePath))
-                    {
-                        using (StreamWriter writer = new StreamWriter(esnFilePath, true))
-                        {
-                            // Write the text
-                            writer.WriteLine(this.esnNumber.Text);
-                            writer.Close();
-                        }
-                    }
-                    else
-                    {
-                        this.textConfirmation.Text = "Unable to find the esnNumber text file on the folder";
-                        this.textConfirmation.SetTextColor(Color.Red);
-                    }
+                    this.textConfirmation.Text = "Unable to find the esnNumber text file on the folder";
+                    this.textConfirmation.SetTextColor(Color.Red);
                 }
             }
             catch (Exception e)
@@ -240,8 +236,7 @@ namespace ESNRegistrationAppAndroid
                         }
                         else
                         {
-                            // Shows the server body when the status succeeded without "SUCCESS".
-                            // After a failure status it shows the empty default.
+                            // Shows the server's answer, whatever the status.
                             this.textConfirmation.Text = esnRegisterService.esnUpdateResult;
                             this.textConfirmation.SetTextColor(Color.Red);
                         }
