@@ -64,7 +64,6 @@ namespace Android.Content
 	{
 		public Intent (string action) { Action = action; }
 		public Intent (string action, Android.Net.Uri uri) : this (action) { Data = uri; }
-		protected Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string? Action { get; }
 		public Android.Net.Uri? Data { get; }
 		public override string ToString () => $"Intent {{ act={Action}{(Data == null ? "" : " dat=" + Data)} }}";
@@ -73,14 +72,12 @@ namespace Android.Content
 	public class IntentFilter : Java.Lang.Object
 	{
 		public IntentFilter (string action) { Action = action; }
-		protected IntentFilter (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string? Action { get; }
 	}
 
 	public class ComponentName : Java.Lang.Object
 	{
 		public ComponentName (string packageName, string className) { PackageName = packageName; ClassName = className; }
-		protected ComponentName (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string? PackageName { get; }
 		public string? ClassName { get; }
 	}
@@ -110,8 +107,6 @@ namespace Android.OS
 {
 	public class Bundle : Java.Lang.Object
 	{
-		public Bundle () { }
-		protected Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	/// <summary>Set by the host for the stand-in device.</summary>
@@ -157,8 +152,6 @@ namespace Android.Telephony.Data
 {
 	public sealed class ApnSetting : Java.Lang.Object
 	{
-		public ApnSetting () { }
-		ApnSetting (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 

@@ -9,7 +9,7 @@ using StandIn;
 
 namespace Java.Lang
 {
-	public class Object : IJavaPeerable, IDisposable
+	public class Object : IJavaPeerable
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 
@@ -58,16 +58,11 @@ namespace Java.Lang
 				Jvm.DeleteLocalRef (handle);
 			return (T?) peer;
 		}
-
-		public void Dispose ()
-		{
-		}
 	}
 
 	public class Integer : Object
 	{
 		public Integer (int value) { Value = value; }
-		protected Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public int Value { get; }
 	}
 }
@@ -77,7 +72,6 @@ namespace Java.IO
 	public class File : Java.Lang.Object
 	{
 		public File (string path) { Path = path; }
-		protected File (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public string? Path { get; }
 	}
 }

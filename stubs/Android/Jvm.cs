@@ -31,21 +31,10 @@ namespace StandIn
 	{
 		static readonly object gate = new object ();
 		static readonly Dictionary<IntPtr, (object Value, bool Global)> refs = new ();
-		static readonly Dictionary<string, JavaClass> classes = new ();
+		static readonly Dictionary<string, JavaClass> classes = new [] { new CsdkDevice () }.ToDictionary (c => c.Name, c => (JavaClass) c);
 		static long next = 0x1000;
 
-		static Jvm ()
-		{
-			Register (new CsdkDevice ());
-		}
-
-		public static void Register (JavaClass javaClass)
-		{
-			lock (gate)
-				classes [javaClass.Name] = javaClass;
-		}
-
-		public static JavaClass FindClass (string name)
+		internal static JavaClass FindClass (string name)
 		{
 			lock (gate)
 				return classes.TryGetValue (name, out var c) ? c : throw new InvalidOperationException ($"java.lang.NoClassDefFoundError: {name}");
