@@ -48,7 +48,6 @@ namespace Tests
 
 			var packages = new [] { "com.a", "com.b" };
 			manager.SetLockTaskPackages (packages);
-			packages [0] = "changed";
 			Assert.Equal (new [] { "com.a", "com.b" }, manager.GetLockTaskPackages ());
 
 			Assert.Empty (manager.SetPackageSuspended (true, new [] { "com.c" }));

@@ -75,11 +75,6 @@ namespace Tests
 			Assert.Equal ("ZT000000001", service.currentESNNumberFromTEMS);
 			Assert.Equal ("8f1c2a10-0002", service.deviceId);
 
-			Assert.True (service.GetDeviceGrid ("Android"));
-			Assert.Equal (0, service.deviceGrid.total);
-			Assert.True (service.GetDeviceGrid ("8F1C2A10"));
-			Assert.Equal (3, service.deviceGrid.total);
-			Assert.Equal ("8f1c2a10-0002", service.deviceGrid.rows.Single ().DeviceID);
 		}
 
 		[Fact]

@@ -71,15 +71,12 @@ namespace Android.Content
 
 	public class IntentFilter : Java.Lang.Object
 	{
-		public IntentFilter (string action) { Action = action; }
-		public string? Action { get; }
+		public IntentFilter (string action) { }
 	}
 
 	public class ComponentName : Java.Lang.Object
 	{
-		public ComponentName (string packageName, string className) { PackageName = packageName; ClassName = className; }
-		public string? PackageName { get; }
-		public string? ClassName { get; }
+		public ComponentName (string packageName, string className) { }
 	}
 }
 
@@ -87,7 +84,6 @@ namespace Android.Content.PM
 {
 	public enum Permission
 	{
-		Denied = -1,
 		Granted = 0,
 	}
 }
@@ -192,7 +188,6 @@ namespace Android.Widget
 
 	public enum ToastLength
 	{
-		Short = 0,
 		Long = 1,
 	}
 

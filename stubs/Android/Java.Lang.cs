@@ -62,8 +62,7 @@ namespace Java.Lang
 
 	public class Integer : Object
 	{
-		public Integer (int value) { Value = value; }
-		public int Value { get; }
+		public Integer (int value) { }
 	}
 }
 
@@ -71,8 +70,7 @@ namespace Java.IO
 {
 	public class File : Java.Lang.Object
 	{
-		public File (string path) { Path = path; }
-		public string? Path { get; }
+		public File (string path) { }
 	}
 }
 
