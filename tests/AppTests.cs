@@ -80,6 +80,10 @@ namespace Tests
 			Assert.Equal ("Unable to find the Device Info text file", Assert.Single (Host.Toasts));
 
 			Directory.CreateDirectory (DeviceInfoDirectory);
+			File.WriteAllText (DeviceInfoDirectory + "/serialNumber.txt", "");
+			serial.Text = "SN-CSDK";
+			serial.PerformClick ();
+			Assert.Equal ("", serial.Text);
 			File.WriteAllLines (DeviceInfoDirectory + "/serialNumber.txt", new [] { "SN-FILE", "second line" });
 			serial.PerformClick ();
 			Assert.Equal ("SN-FILE", serial.Text);

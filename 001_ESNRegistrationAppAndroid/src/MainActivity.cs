@@ -83,8 +83,8 @@ namespace ESNRegistrationAppAndroid
             }
         }
         /// <summary>
-        /// Returns the first line of serialNumber.txt. When the file is absent or reading throws,
-        /// it returns "" and shows a toast.
+        /// Returns the first line of serialNumber.txt, or "" when the file is empty. When the file
+        /// is absent or reading throws, it returns "" and shows a toast.
         /// </summary>
         private string GetSerialNumberFromFile()
         {
@@ -105,7 +105,7 @@ namespace ESNRegistrationAppAndroid
             {
                 Toast.MakeText(this, e.Message, ToastLength.Long).Show();
             }
-            return strSerialNumber[0];
+            return strSerialNumber.Length > 0 ? strSerialNumber[0] : "";
         }
         /// <summary>
         /// Appends the typed ESN as one line to esnNumber.txt; the return value is always empty.
