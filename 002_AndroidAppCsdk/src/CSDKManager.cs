@@ -3,834 +3,533 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Android.App.Csdk {
+	// Metadata.xml XPath class reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']"
+	[global::Android.Runtime.Register ("android/app/csdk/CSDKManager", DoNotGenerateAcw=true)]
 	public partial class CSDKManager : global::Java.Lang.Object {
-	
+		private static	Delegate	cb_getAppManageBlackListV3;
+		private static	Delegate	cb_getAppManageWhiteListV3;
+		private static	Delegate	cb_getAppOpsPermissionWhiteList;
+		private static	Delegate	cb_getAutostartPackageBlackList;
+		private static	Delegate	cb_getBackupFreeMb;
+		private static	Delegate	cb_getBackupSize;
+		private static	Delegate	cb_setBackupSize_I;
+		private static	Delegate	cb_getBackupTotalMb;
+		private static	Delegate	cb_getCustomBootLogo;
+		private static	Delegate	cb_setCustomBootLogo_Z;
+		private static	Delegate	cb_isCustomCharge;
+		private static	Delegate	cb_setCustomCharge_Z;
+		private static	Delegate	cb_isCustomFastBoot;
+		private static	Delegate	cb_setCustomFastBoot_Z;
+		private static	Delegate	cb_isCustomHardRst;
+		private static	Delegate	cb_setCustomHardRst_Z;
+		private static	Delegate	cb_isCustomOtg;
+		private static	Delegate	cb_setCustomOtg_Z;
+		private static	Delegate	cb_getCustomReceiverActions;
+		private static	Delegate	cb_isCustomRecoveryV3;
+		private static	Delegate	cb_setCustomRecoveryV3_Z;
+		private static	Delegate	cb_isCustomSdUpdate;
+		private static	Delegate	cb_setCustomSdUpdate_Z;
+		private static	Delegate	cb_getCustomSplashPath;
+		private static	Delegate	cb_getDisplayBlacklistV3;
+		private static	Delegate	cb_setDisplayBlacklistV3_Ljava_util_List_;
+		private static	Delegate	cb_getDozeSettingWhiteList;
+		private static	Delegate	cb_isFlashLocked;
+		private static	Delegate	cb_setFlashLocked_Z;
+		private static	Delegate	cb_getForegroundNotifyPermissionWhiteList;
+		private static	Delegate	cb_getInstallPackageBlackList;
+		private static	Delegate	cb_getInstallPackageWhiteList;
+		private static	Delegate	cb_getLockTaskFeatures;
+		private static	Delegate	cb_setLockTaskFeatures_I;
+		private static	Delegate	cb_getRemovabalePath;
+		private static	Delegate	cb_getRuntimePermissionWhiteList;
+		private static	Delegate	cb_getSimContacts;
+		private static	Delegate	cb_getUninstallPackageBlackList;
+		private static	Delegate	cb_getUninstallPackageWhiteList;
+		private static	Delegate	cb_getWifiBlackList;
+		private static	Delegate	cb_getWifiWhiteList;
+		private static	Delegate	cb_aCLK_Ljava_lang_String_;
+		private static	Delegate	cb_activateLicense_Ljava_lang_String_;
+		private static	Delegate	cb_activeSsid_Ljava_lang_String_;
+		private static	Delegate	cb_addAppManageBlackListV3_Ljava_util_List_;
+		private static	Delegate	cb_addAppManageWhiteListV3_Ljava_util_List_;
+		private static	Delegate	cb_addAppOpsPermissionWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_addAutostartPackageBlackList_Ljava_util_List_;
+		private static	Delegate	cb_addCustomReceiverActions_Ljava_util_List_Ljava_lang_String_;
+		private static	Delegate	cb_addDozeSettingWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_addForegroundNotifyPermissionWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_addInstallPackageBlackList_Ljava_util_List_;
+		private static	Delegate	cb_addInstallPackageWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_addPersistentPreferredActivity_Landroid_content_IntentFilter_Landroid_content_ComponentName_;
+		private static	Delegate	cb_addRuntimePermissionWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_addSsid_Ljava_lang_String_Ljava_lang_String_IZ;
+		private static	Delegate	cb_addToPermanentAllowList_arrayLjava_lang_String_;
+		private static	Delegate	cb_addUninstallPackageBlackList_Ljava_util_List_;
+		private static	Delegate	cb_addUninstallPackageWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_addWifiBlackList_Ljava_util_List_;
+		private static	Delegate	cb_addWifiWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_captureScreen;
+		private static	Delegate	cb_changeDeviceName_Ljava_lang_String_;
+		private static	Delegate	cb_clearApplicationUserData_Ljava_lang_String_;
+		private static	Delegate	cb_clearCustomBootAnim;
+		private static	Delegate	cb_clearCustomShutAnim;
+		private static	Delegate	cb_clearDefault_Ljava_lang_String_;
+		private static	Delegate	cb_clearDefaultAssistant;
+		private static	Delegate	cb_clearDefaultBrowser;
+		private static	Delegate	cb_clearDefaultDialer;
+		private static	Delegate	cb_clearDefaultIntent_Landroid_content_Intent_;
+		private static	Delegate	cb_clearDefaultSms;
+		private static	Delegate	cb_clearPackagePersistentPreferredActivities_Ljava_lang_String_;
+		private static	Delegate	cb_copyFileFromBackup_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_copyFileToSdcard_Ljava_io_File_Ljava_io_File_;
+		private static	Delegate	cb_copyFileToSdcard_Ljava_io_InputStream_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_copySdcardFile_Ljava_io_File_Ljava_io_File_;
+		private static	Delegate	cb_copySdcardFile_Ljava_lang_String_Ljava_io_OutputStream_;
+		private static	Delegate	cb_createApn_Landroid_telephony_data_ApnSetting_;
+		private static	Delegate	cb_createVpn_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_deactivateLicense_Ljava_lang_String_;
+		private static	Delegate	cb_deleteApn_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_deleteApplicationCacheFiles_Ljava_lang_String_;
+		private static	Delegate	cb_deleteSdcardFile_Ljava_lang_String_;
+		private static	Delegate	cb_deleteVpn_Ljava_lang_String_;
+		private static	Delegate	cb_disableAndClearAllNotification_Z;
+		private static	Delegate	cb_disableApplicationManageV3_Z;
+		private static	Delegate	cb_disableAutostart_Z;
+		private static	Delegate	cb_disableBatteryProtectMode_Z;
+		private static	Delegate	cb_disableBdsOnly_Z;
+		private static	Delegate	cb_disableCamera_Z;
+		private static	Delegate	cb_disableChargingBubble_Z;
+		private static	Delegate	cb_disableFullScreenWindow_Z;
+		private static	Delegate	cb_disableGestureMode_Z;
+		private static	Delegate	cb_disableHiddenGame_Z;
+		private static	Delegate	cb_disableInstallation_Z;
+		private static	Delegate	cb_disableLockScreenNotification_Z;
+		private static	Delegate	cb_disableOemUnLock_Z;
+		private static	Delegate	cb_disablePowerSaveMode_Z;
+		private static	Delegate	cb_disablePowerStartEmergencyCall_Z;
+		private static	Delegate	cb_disableRandomMac_Z;
+		private static	Delegate	cb_disableStatusBarNotification_Z;
+		private static	Delegate	cb_disableStatusBarPanel_Z;
+		private static	Delegate	cb_disableStorage_Z;
+		private static	Delegate	cb_disableTabletMasterAutostart_Z;
+		private static	Delegate	cb_disableUnInstallation_Z;
+		private static	Delegate	cb_disableVibrator_Z;
+		private static	Delegate	cb_disableWifiDisplay_Z;
+		private static	Delegate	cb_disableWifiScanThrottling_Z;
+		private static	Delegate	cb_disableWifiVerboseLogging_Z;
+		private static	Delegate	cb_disallowAirplaneModeV3_Z;
+		private static	Delegate	cb_disallowAllDefault_Z;
+		private static	Delegate	cb_disallowApnV3_Z;
+		private static	Delegate	cb_disallowApplicationPermissionsPage_Z;
+		private static	Delegate	cb_disallowAssistantReset_Z;
+		private static	Delegate	cb_disallowAutoDateAndTimeV3_Z;
+		private static	Delegate	cb_disallowBatteryMaxChargeLimit_Z;
+		private static	Delegate	cb_disallowBatteryPercentage_Z;
+		private static	Delegate	cb_disallowBatteryProtectMode_Z;
+		private static	Delegate	cb_disallowBdsOnly_Z;
+		private static	Delegate	cb_disallowBluetoothShareV3_Z;
+		private static	Delegate	cb_disallowBluetoothTetheringV3_Z;
+		private static	Delegate	cb_disallowBluetoothV3_Z;
+		private static	Delegate	cb_disallowBrowserReset_Z;
+		private static	Delegate	cb_disallowChargingSound_Z;
+		private static	Delegate	cb_disallowDataV3_Z;
+		private static	Delegate	cb_disallowDefaultUsbMode_Z;
+		private static	Delegate	cb_disallowDevModeV3_Z;
+		private static	Delegate	cb_disallowDialToneSound_Z;
+		private static	Delegate	cb_disallowDialerReset_Z;
+		private static	Delegate	cb_disallowDozeSetting_Z;
+		private static	Delegate	cb_disallowFactoryResetV3_Z;
+		private static	Delegate	cb_disallowFloatingWindow_Z;
+		private static	Delegate	cb_disallowFullScreenWindow_Z;
+		private static	Delegate	cb_disallowLocationV3_Z;
+		private static	Delegate	cb_disallowLockScreenModeV3_Z;
+		private static	Delegate	cb_disallowLockScreenNotificationV3_Z;
+		private static	Delegate	cb_disallowMultiUserV3_Z;
+		private static	Delegate	cb_disallowMultiWindow_Z;
+		private static	Delegate	cb_disallowOemUnLock_Z;
+		private static	Delegate	cb_disallowOtaDownloadEnabled_Z;
+		private static	Delegate	cb_disallowOtaOverNightEnabled_Z;
+		private static	Delegate	cb_disallowPowerSaveMode_Z;
+		private static	Delegate	cb_disallowPowerStartEmergencyCall_Z;
+		private static	Delegate	cb_disallowScreenLockSound_Z;
+		private static	Delegate	cb_disallowSetAlarmVolumeV3_Z;
+		private static	Delegate	cb_disallowSetAutoRotation_Z;
+		private static	Delegate	cb_disallowSetBootTimeV3_Z;
+		private static	Delegate	cb_disallowSetBrightnessV3_Z;
+		private static	Delegate	cb_disallowSetFontSize_Z;
+		private static	Delegate	cb_disallowSetInputMethodV3_Ljava_lang_String_Z;
+		private static	Delegate	cb_disallowSetLiftToWake_Z;
+		private static	Delegate	cb_disallowSetMediaVolumeV3_Z;
+		private static	Delegate	cb_disallowSetMinusOne_Z;
+		private static	Delegate	cb_disallowSetNotificationVolumV3_Z;
+		private static	Delegate	cb_disallowSetShutDownTimeV3_Z;
+		private static	Delegate	cb_disallowSetSleepTimeoutV3_Z;
+		private static	Delegate	cb_disallowSetSmartRotation_Z;
+		private static	Delegate	cb_disallowSetSysDateV3_Z;
+		private static	Delegate	cb_disallowSetSysMonet_Z;
+		private static	Delegate	cb_disallowSetSysTimeV3_Z;
+		private static	Delegate	cb_disallowSetSysTimeZoneV3_Z;
+		private static	Delegate	cb_disallowSetTapToWake_Z;
+		private static	Delegate	cb_disallowSimcardV3_Z;
+		private static	Delegate	cb_disallowSmsReset_Z;
+		private static	Delegate	cb_disallowSpecialAccessPermissionsPage_Z;
+		private static	Delegate	cb_disallowStatusBarNotification_Z;
+		private static	Delegate	cb_disallowStayAwake_Z;
+		private static	Delegate	cb_disallowSwitchLauncherV3_Z;
+		private static	Delegate	cb_disallowSwitchLockScreenMode_Z;
+		private static	Delegate	cb_disallowSystemNavigationMode_Z;
+		private static	Delegate	cb_disallowTaskBar_Z;
+		private static	Delegate	cb_disallowTaskBarShowAllApps_Z;
+		private static	Delegate	cb_disallowTaskBarShowRecent_Z;
+		private static	Delegate	cb_disallowTouchSound_Z;
+		private static	Delegate	cb_disallowTouchVibration_Z;
+		private static	Delegate	cb_disallowUsbDebuggingV3_Z;
+		private static	Delegate	cb_disallowUsbModeV3_Z;
+		private static	Delegate	cb_disallowUsbTetheringV3_Z;
+		private static	Delegate	cb_disallowWifiAccessPointV3_Z;
+		private static	Delegate	cb_disallowWifiAdvanceSettingsV3_Z;
+		private static	Delegate	cb_disallowWifiCaptive_Z;
+		private static	Delegate	cb_disallowWifiDirectV3_Z;
+		private static	Delegate	cb_disallowWifiHotspotV3_Z;
+		private static	Delegate	cb_disallowWifiScanThrottling_Z;
+		private static	Delegate	cb_disallowWifiV3_Z;
+		private static	Delegate	cb_disallowWifiVerboseLogging_Z;
+		private static	Delegate	cb_enableAccessibility_Ljava_lang_String_Ljava_lang_String_Z;
+		private static	Delegate	cb_enableAirplaneMode_Z;
+		private static	Delegate	cb_enableAllUnkownsourcesV3_Z;
+		private static	Delegate	cb_enableAutoBrightness_Z;
+		private static	Delegate	cb_enableAutoRotation_Z;
+		private static	Delegate	cb_enableBatteryMaxChargeLimit_Z;
+		private static	Delegate	cb_enableBatteryPercentage_Z;
+		private static	Delegate	cb_enableBluetoothTetheringV3_Z;
+		private static	Delegate	cb_enableBluetoothV3_Z;
+		private static	Delegate	cb_enableCaptureScreenV3_Z;
+		private static	Delegate	cb_enableChargingSound_Z;
+		private static	Delegate	cb_enableDataV3_Z;
+		private static	Delegate	cb_enableDevMode_Z;
+		private static	Delegate	cb_enableDevModeV3_Z;
+		private static	Delegate	cb_enableDeviceAdmin_Ljava_lang_String_Z;
+		private static	Delegate	cb_enableDialToneSound_Z;
+		private static	Delegate	cb_enableFloatingWindow_Z;
+		private static	Delegate	cb_enableLiftToWake_Z;
+		private static	Delegate	cb_enableLocationV3_Z;
+		private static	Delegate	cb_enableMassStorage_Z;
+		private static	Delegate	cb_enableNotDisturb_Ljava_lang_String_Z;
+		private static	Delegate	cb_enableNotification_Ljava_lang_String_Ljava_lang_String_Z;
+		private static	Delegate	cb_enableNotificationAccess_Landroid_content_ComponentName_Z;
+		private static	Delegate	cb_enableOtaCheckStatus_Z;
+		private static	Delegate	cb_enableOtaDownloadLte_Z;
+		private static	Delegate	cb_enableOtaDownloadStatus_Z;
+		private static	Delegate	cb_enableOtaOverNightStatus_Z;
+		private static	Delegate	cb_enableOverlayWindow_Ljava_lang_String_Z;
+		private static	Delegate	cb_enablePictureInPicture_Ljava_lang_String_Z;
+		private static	Delegate	cb_enableScreenLockSound_Z;
+		private static	Delegate	cb_enableScreenSaver_Z;
+		private static	Delegate	cb_enableSearchV3_Z;
+		private static	Delegate	cb_enableSetMinusOne_Z;
+		private static	Delegate	cb_enableSetSysMonet_Z;
+		private static	Delegate	cb_enableSim_Z;
+		private static	Delegate	cb_enableSmartAutoRotation_Z;
+		private static	Delegate	cb_enableStayAwake_Z;
+		private static	Delegate	cb_enableSystemAutoUpdate_Z;
+		private static	Delegate	cb_enableTalkBack_Z;
+		private static	Delegate	cb_enableTapToWake_Z;
+		private static	Delegate	cb_enableTaskBarShowAllApps_Z;
+		private static	Delegate	cb_enableTaskBarShowRecent_Z;
+		private static	Delegate	cb_enableTouchSound_Z;
+		private static	Delegate	cb_enableTouchVibration_Z;
+		private static	Delegate	cb_enableUnkownsourcesV3_Ljava_lang_String_Z;
+		private static	Delegate	cb_enableUsageStats_Ljava_lang_String_Z;
+		private static	Delegate	cb_enableUsbDebugging_Z;
+		private static	Delegate	cb_enableUsbHostPermission_Z;
+		private static	Delegate	cb_enableUsbTetheringV3_Z;
+		private static	Delegate	cb_enableWifiBlackList_Z;
+		private static	Delegate	cb_enableWifiCaptiveV3_Z;
+		private static	Delegate	cb_enableWifiHotspotV3_Z;
+		private static	Delegate	cb_enableWifiState_Ljava_lang_String_Z;
+		private static	Delegate	cb_enableWifiV3_Z;
+		private static	Delegate	cb_enableWifiWhiteList_Z;
+		private static	Delegate	cb_enableWriteSettings_Ljava_lang_String_Z;
+		private static	Delegate	cb_fullScreenForever_Z;
+		private static	Delegate	cb_getBackupDirList_Ljava_lang_String_;
+		private static	Delegate	cb_getDeviceInfo_I;
+		private static	Delegate	cb_getLockTaskPackages;
+		private static	Delegate	cb_getSdcardDirList_Ljava_lang_String_;
+		private static	Delegate	cb_hideBackSoftKey_Z;
+		private static	Delegate	cb_hideHomeSoftKey_Z;
+		private static	Delegate	cb_hideMenuSoftKey_Z;
+		private static	Delegate	cb_hideResolverAlwaysButton_Z;
+		private static	Delegate	cb_hideStatusBar_Z;
+		private static	Delegate	cb_hideTaskBar_Z;
+		private static	Delegate	cb_hideUsbMenu_Z;
+		private static	Delegate	cb_installCa_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_installPackage_Ljava_lang_String_;
+		private static	Delegate	cb_installPackage_Ljava_lang_String_Z;
+		private static	Delegate	cb_installPkcs12Ca_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_isCustomized_I;
+		private static	Delegate	cb_isLicenseKeyEnabled_Ljava_lang_String_;
+		private static	Delegate	cb_killApplicationProcess_Ljava_lang_String_;
+		private static	Delegate	cb_launchFactoryReset;
+		private static	Delegate	cb_launchTaskbar_I;
+		private static	Delegate	cb_makeDirectoryInSdcard_Ljava_lang_String_;
+		private static	Delegate	cb_modifyApConfig_Ljava_lang_String_Ljava_lang_String_Z;
+		private static	Delegate	cb_putSettingsValue_IILjava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_queryApn_Ljava_lang_String_;
+		private static	Delegate	cb_rebootDevice;
+		private static	Delegate	cb_releaseKeyControl;
+		private static	Delegate	cb_removeAppManageBlackListV3_Ljava_util_List_;
+		private static	Delegate	cb_removeAppManageWhiteListV3_Ljava_util_List_;
+		private static	Delegate	cb_removeAppOpsPermissionWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_removeAutostartPackageBlackList_Ljava_util_List_;
+		private static	Delegate	cb_removeCustomReceiverActions_Ljava_util_List_Ljava_lang_String_;
+		private static	Delegate	cb_removeDeviceOwner_Ljava_lang_String_;
+		private static	Delegate	cb_removeDisplayBlacklistV3_Ljava_util_List_;
+		private static	Delegate	cb_removeDozeSettingWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_removeForegroundNotifyPermissionWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_removeFromPermanentAllowList_Ljava_lang_String_;
+		private static	Delegate	cb_removeInstallPackageBlackList_Ljava_util_List_;
+		private static	Delegate	cb_removeInstallPackageWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_removeRuntimePermissionWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_removeSsid_Ljava_lang_String_;
+		private static	Delegate	cb_removeUninstallPackageBlackList_Ljava_util_List_;
+		private static	Delegate	cb_removeUninstallPackageWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_removeWifiBlackList_Ljava_util_List_;
+		private static	Delegate	cb_removeWifiWhiteList_Ljava_util_List_;
+		private static	Delegate	cb_requestKeyControl_I;
+		private static	Delegate	cb_requestKeyControl_V3_IZ;
+		private static	Delegate	cb_restoreApn;
+		private static	Delegate	cb_restrictDataBackground_Ljava_lang_String_Z;
+		private static	Delegate	cb_setAlarmVolumeValueV3_I;
+		private static	Delegate	cb_setAppOpsPermissions_Z;
+		private static	Delegate	cb_setApplicationRestriction_Ljava_lang_String_Landroid_os_Bundle_;
+		private static	Delegate	cb_setBootStartActivity_Landroid_content_ComponentName_;
+		private static	Delegate	cb_setBootTime_ZIIIJ;
+		private static	Delegate	cb_setBrightness_I;
+		private static	Delegate	cb_setComponentEnabled_Landroid_content_ComponentName_II;
+		private static	Delegate	cb_setCurrentUsbMode_I;
+		private static	Delegate	cb_setCustomBootAnim_Ljava_lang_String_;
+		private static	Delegate	cb_setCustomDisallow_IZ;
+		private static	Delegate	cb_setCustomEnabled_IZ;
+		private static	Delegate	cb_setCustomLauncher_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_setCustomLogo_Ljava_lang_String_;
+		private static	Delegate	cb_setCustomShutAnim_Ljava_lang_String_;
+		private static	Delegate	cb_setCustomSplashPath_Ljava_lang_String_;
+		private static	Delegate	cb_setDefaultApnV3_Ljava_lang_String_;
+		private static	Delegate	cb_setDefaultAssistant_Ljava_lang_String_;
+		private static	Delegate	cb_setDefaultBrowser_Ljava_lang_String_;
+		private static	Delegate	cb_setDefaultDialer_Ljava_lang_String_;
+		private static	Delegate	cb_setDefaultInputMethod_Ljava_lang_String_;
+		private static	Delegate	cb_setDefaultIntent_Landroid_content_Intent_Ljava_lang_String_;
+		private static	Delegate	cb_setDefaultSms_Ljava_lang_String_;
+		private static	Delegate	cb_setDefaultUsbMode_I;
+		private static	Delegate	cb_setDefaultVideoPlayer_Ljava_lang_String_;
+		private static	Delegate	cb_setDeviceOwner_Ljava_lang_String_;
+		private static	Delegate	cb_setFixedScreen_I;
+		private static	Delegate	cb_setFontSize_I;
+		private static	Delegate	cb_setHttpProxy_Ljava_lang_String_ILjava_util_List_;
+		private static	Delegate	cb_setLanguage_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_setLauncher_Ljava_lang_String_;
+		private static	Delegate	cb_setLocationMode_I;
+		private static	Delegate	cb_setLockPassword_ZLjava_lang_String_;
+		private static	Delegate	cb_setLockPassword_Ljava_lang_String_;
+		private static	Delegate	cb_setLockPin_ZLjava_lang_String_;
+		private static	Delegate	cb_setLockPin_Ljava_lang_String_;
+		private static	Delegate	cb_setLockScreenMode_I;
+		private static	Delegate	cb_setLockTaskPackages_arrayLjava_lang_String_;
+		private static	Delegate	cb_setMediaVolumeValueV3_I;
+		private static	Delegate	cb_setNotificationVolumeValueV3_I;
+		private static	Delegate	cb_setNotificationsEnabledForPackage_Ljava_lang_String_Z;
+		private static	Delegate	cb_setNtpServer_Ljava_lang_String_;
+		private static	Delegate	cb_setNtpSyncInterval_I;
+		private static	Delegate	cb_setPackageEnabled_Ljava_lang_String_Z;
+		private static	Delegate	cb_setPackageSuspended_ZarrayLjava_lang_String_;
+		private static	Delegate	cb_setPersistValue_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_setPreferApn_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_setRebrandMarketing_Ljava_lang_String_;
+		private static	Delegate	cb_setRebrandMode_Ljava_lang_String_;
+		private static	Delegate	cb_setRuntimePermissions_Z;
+		private static	Delegate	cb_setSafeModeDisabled_Z;
+		private static	Delegate	cb_setShutDownTime_ZIIIJ;
+		private static	Delegate	cb_setSleepTimeoutV3_I;
+		private static	Delegate	cb_setSysDate_III;
+		private static	Delegate	cb_setSysTime_J;
+		private static	Delegate	cb_setSystemNavigationMode_Ljava_lang_String_;
+		private static	Delegate	cb_setTimeZoneV3_Ljava_lang_String_;
+		private static	Delegate	cb_setUserRestriction_Ljava_lang_String_Z;
+		private static	Delegate	cb_setWifiBand_ILjava_util_List_;
+		private static	Delegate	cb_setWifiRoaming_I;
+		private static	Delegate	cb_shutdownDevice;
+		private static	Delegate	cb_sleepDevice;
+		private static	Delegate	cb_uninstallPackage_Ljava_lang_String_Z;
+		private static	Delegate	cb_unlockScreen;
+		private static	Delegate	cb_unregisterAppUsageLimitObserver_I;
+		private static	Delegate	cb_updateSideKeyMenuItem_ILjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		private static	Delegate	cb_wakeupDevice;
+		private static	Delegate	cb_writeFileToBackup_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGetAppManageBlackListV3Handler ()
+		{
+			// Built on first use and then reused. The static field keeps the delegate reachable,
+			// because native code holds a pointer to it and that pointer must not outlive the
+			// delegate.
+			if (cb_getAppManageBlackListV3 == null)
+				cb_getAppManageBlackListV3 = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAppManageBlackListV3);
+			return cb_getAppManageBlackListV3;
+		}
 
-			/// <summary>
-			/// Each Java accessor is bound as a virtual property. Getters and setters that can be
-			/// overridden also get a static connector (Get...Handler) and a static n_ callback. The
-			/// third argument of Register must spell the connector method's name exactly, because
-			/// the connector is looked up by that name when a managed subclass overrides the
-			/// property.
-			/// </summary>
-			public virtual unsafe global::System.Collections.Generic.IList<string> AppManageBlackListV3 {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getAppManageBlackListV3' and count(parameter)=0]"
-				[Register ("getAppManageBlackListV3", "()Ljava/util/List;", "GetGetAppManageBlackListV3Handler")]
-				get {
-					// The id is the Java method name, a dot, then its JNI descriptor. Both must
-					// match the Java method exactly, or the method lookup fails at run time.
-					// "()Ljava/util/List;" means no arguments and a java.util.List result.
-					const string __id = "getAppManageBlackListV3.()Ljava/util/List;";
-					try {
-						// Virtual dispatch, so a Java-side override of getAppManageBlackListV3
-						// runs instead of the base method. Null is passed because the method takes
-						// no arguments.
-						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-						// TransferLocalRef hands the returned local reference to the wrapper,
-						// which releases it. With DoNotTransfer the reference would stay held, and
-						// repeated calls could fill the thread's local reference table.
-						return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-					} finally {
-					}
-				}
-			}
+		/// <summary>
+		/// Entry point that Java reaches through JNI. jnienv and native__this are raw JNI pointers
+		/// that are valid only for the duration of this call.
+		/// </summary>
+		static IntPtr n_GetAppManageBlackListV3 (IntPtr jnienv, IntPtr native__this)
+		{
+			// DoNotTransfer because native__this is a local reference owned by the calling JNI
+			// frame. The wrapper must not delete it, or the frame would release it a second time.
+			CSDKManager __this = global::Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// The returned handle is a fresh JNI local reference handed back to the Java caller.
+			// No managed object keeps ownership of it after this returns.
+			return JavaList<string>.ToLocalJniHandle (__this.AppManageBlackListV3);
+		}
+#pragma warning restore 0169
 
-			/// <summary>
-			/// The delegate is created on first request and cached in a static field. The same
-			/// delegate is then returned every time and stays reachable while native code may call
-			/// through it. In _JniMarshal_PP_L the two P's are the JNIEnv pointer and the Java this
-			/// pointer, and the letter after the underscore is the return type, L for an object
-			/// reference.
-			/// </summary>
-			static Delegate GetGetAppManageWhiteListV3Handler ()
-			{
-				if (cb_getAppManageWhiteListV3 is null)
-					cb_getAppManageWhiteListV3 = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAppManageWhiteListV3);
-				return cb_getAppManageWhiteListV3;
+		/// <summary>
+		/// The JNI class handle for android/app/csdk/CSDKManager, taken from _members. "new" hides
+		/// the member of the same name inherited from Java.Lang.Object, so code in this class
+		/// resolves to this type's class and not the base one.
+		/// </summary>
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
 			}
+		}
 
-			/// <summary>
-			/// Runs when Java calls getAppManageWhiteListV3 on an object whose managed type
-			/// overrides the property. native__this belongs to the JNI caller for this call only,
-			/// hence DoNotTransfer. ToLocalJniHandle creates a fresh local reference for the
-			/// result, which the Java side receives when the native method returns.
-			/// </summary>
-			static nint n_GetAppManageWhiteListV3 (nint jnienv, nint native__this)
-			{
-				return JavaList<string>.ToLocalJniHandle(Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AppManageWhiteListV3);
-			}
-			/// <summary>
-			/// Read-only: only the Java getter is bound, so there is no setter connector for this
-			/// list.
-			/// </summary>
-			public virtual unsafe global::System.Collections.Generic.IList<string> AppManageWhiteListV3 {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getAppManageWhiteListV3' and count(parameter)=0]"
-				[Register ("getAppManageWhiteListV3", "()Ljava/util/List;", "GetGetAppManageWhiteListV3Handler")]
-				get {
-					const string __id = "getAppManageWhiteListV3.()Ljava/util/List;";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-						return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-					} finally {
-					}
-				}
-			}
+		/// <summary>
+		/// Infrastructure members are hidden from the debugger and from IntelliSense, so they do
+		/// not crowd the public surface of the binding.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			// Returning this class's _members makes base-class JNI lookups go through this type's
+			// method and field cache rather than the base Java.Lang.Object cache.
+			get { return _members; }
+		}
 
-			static Delegate GetGetAppOpsPermissionWhiteListHandler ()
-			{
-				if (cb_getAppOpsPermissionWhiteList is null)
-					cb_getAppOpsPermissionWhiteList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAppOpsPermissionWhiteList);
-				return cb_getAppOpsPermissionWhiteList;
-			}
+		/// <summary>
+		/// ThresholdClass and ThresholdType mark where the bound Java class ends. When GetType()
+		/// differs from ThresholdType, the instance is a managed subclass. Generated member calls
+		/// then use non-virtual JNI calls into this class, so a subclass override does not call
+		/// back into itself.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
 
-			/// <summary>
-			/// Same shape as the other list callbacks. The managed list is turned into a new Java
-			/// local reference, because Java cannot use the managed IList directly.
-			/// </summary>
-			static nint n_GetAppOpsPermissionWhiteList (nint jnienv, nint native__this)
-			{
-				return JavaList<string>.ToLocalJniHandle(Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AppOpsPermissionWhiteList);
-			}
-			public virtual unsafe global::System.Collections.Generic.IList<string> AppOpsPermissionWhiteList {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getAppOpsPermissionWhiteList' and count(parameter)=0]"
-				[Register ("getAppOpsPermissionWhiteList", "()Ljava/util/List;", "GetGetAppOpsPermissionWhiteListHandler")]
-				get {
-					const string __id = "getAppOpsPermissionWhiteList.()Ljava/util/List;";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-						return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-					} finally {
-					}
-				}
-			}
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
 
-			static Delegate GetGetAutostartPackageBlackListHandler ()
-			{
-				if (cb_getAutostartPackageBlackList is null)
-					cb_getAutostartPackageBlackList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetAutostartPackageBlackList);
-				return cb_getAutostartPackageBlackList;
-			}
+		/// <summary>
+		/// Used by the runtime when it wraps a Java instance that already exists. transfer says
+		/// whether this wrapper now owns javaReference and must release it.
+		/// </summary>
+		protected CSDKManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
 
-			static nint n_GetAutostartPackageBlackList (nint jnienv, nint native__this)
-			{
-				return JavaList<string>.ToLocalJniHandle(Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AutostartPackageBlackList);
-			}
-			public virtual unsafe global::System.Collections.Generic.IList<string> AutostartPackageBlackList {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getAutostartPackageBlackList' and count(parameter)=0]"
-				[Register ("getAutostartPackageBlackList", "()Ljava/util/List;", "GetGetAutostartPackageBlackListHandler")]
-				get {
-					const string __id = "getAutostartPackageBlackList.()Ljava/util/List;";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-						return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-					} finally {
-					}
-				}
-			}
+		/// <summary>
+		/// Binds this constructor to the Java constructor CSDKManager(Context). The descriptor
+		/// string here must match the one passed to StartCreateInstance and FinishCreateInstance
+		/// below.
+		/// </summary>
+		[global::Android.Runtime.Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe CSDKManager (global::Android.Content.Context? context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// A Handle is already set when the Java side created the object and then activated
+			// this managed peer. Creating a second Java instance here would leave the peer
+			// pointing at the wrong object, so construction stops.
+			if (Handle != IntPtr.Zero)
+				return;
 
-			/// <summary>
-			/// J is the JNI code for a Java long. It matches the "()J" descriptor and the long
-			/// return type of n_GetBackupFreeMb.
-			/// </summary>
-			static Delegate GetGetBackupFreeMbHandler ()
-			{
-				if (cb_getBackupFreeMb is null)
-					cb_getBackupFreeMb = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_J) n_GetBackupFreeMb);
-				return cb_getBackupFreeMb;
+			try {
+				// One argument slot on the stack, matching the single Context parameter in the
+				// descriptor. The slot count and the descriptor must change together.
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				// A null context is passed to Java as a JNI null reference, not as an error.
+				// Whether the Java constructor accepts null is up to the Java side.
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				// GetType() is passed so that a managed subclass gets its own Java counterpart
+				// allocated, not a plain CSDKManager.
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
+				// TransferLocalRef makes this wrapper take over the local reference in __r. The
+				// wrapper keeps its own reference from here, so __r must not be released again.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				// Must run after SetHandle. It acts on this, so the peer has to carry its handle
+				// before the Java constructor finishes.
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;)V", this, __args);
+			} finally {
+				// Keeps context reachable until the JNI calls that read its raw Handle have
+				// returned. Otherwise the GC could finalize it and release that handle while Java
+				// still uses it.
+				global::System.GC.KeepAlive (context);
 			}
+		}
 
-			static long n_GetBackupFreeMb (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.BackupFreeMb;
-			}
-			/// <summary>
-			/// long because getBackupFreeMb returns a Java long. Changing the C# type means
-			/// changing the descriptor, the Invoke method and the marshal delegate together, or the
-			/// value is read with the wrong width.
-			/// </summary>
-			public virtual unsafe long BackupFreeMb {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getBackupFreeMb' and count(parameter)=0]"
-				[Register ("getBackupFreeMb", "()J", "GetGetBackupFreeMbHandler")]
-				get {
-					const string __id = "getBackupFreeMb.()J";
-					try {
-						// The Int64 invoke pairs with the J in the id. A different invoke method
-						// would read the return value as the wrong JNI type.
-						var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetGetBackupSizeHandler ()
-			{
-				if (cb_getBackupSize is null)
-					cb_getBackupSize = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetBackupSize);
-				return cb_getBackupSize;
-			}
-
-			static int n_GetBackupSize (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.BackupSize;
-			}
-
-			/// <summary>
-			/// PPI_V means one int argument after the two pointers and a void result. Example:
-			/// "(I)V" and n_SetBackupSize_I(nint, nint, int).
-			/// </summary>
-			static Delegate GetSetBackupSize_IHandler ()
-			{
-				if (cb_setBackupSize_I is null)
-					cb_setBackupSize_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_SetBackupSize_I);
-				return cb_setBackupSize_I;
-			}
-
-			/// <summary>
-			/// var1 is forwarded unchanged to the setter. This binding applies no range check, so 0
-			/// or a negative value reaches setBackupSize as given.
-			/// </summary>
-			static void n_SetBackupSize_I (nint jnienv, nint native__this, int var1)
-			{
-				Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.BackupSize = var1;
-			}
-			/// <summary>
-			/// Java sees getBackupSize and setBackupSize as two methods, so each accessor carries
-			/// its own Register attribute, id and connector.
-			/// </summary>
-			public virtual unsafe int BackupSize {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getBackupSize' and count(parameter)=0]"
-				[Register ("getBackupSize", "()I", "GetGetBackupSizeHandler")]
-				get {
-					const string __id = "getBackupSize.()I";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='setBackupSize' and count(parameter)=1 and parameter[1][@type='int']]"
-				[Register ("setBackupSize", "(I)V", "GetSetBackupSize_IHandler")]
-				set {
-					const string __id = "setBackupSize.(I)V";
-					try {
-						// One argument slot on the stack, valid only until the setter returns. The
-						// pointer must not be kept past the call.
-						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						// The int is stored as a jint, which is what the (I) in the descriptor
-						// expects.
-						__args [0] = new JniArgumentValue (value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetGetBackupTotalMbHandler ()
-			{
-				if (cb_getBackupTotalMb is null)
-					cb_getBackupTotalMb = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_J) n_GetBackupTotalMb);
-				return cb_getBackupTotalMb;
-			}
-
-			static long n_GetBackupTotalMb (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.BackupTotalMb;
-			}
-			public virtual unsafe long BackupTotalMb {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getBackupTotalMb' and count(parameter)=0]"
-				[Register ("getBackupTotalMb", "()J", "GetGetBackupTotalMbHandler")]
-				get {
-					const string __id = "getBackupTotalMb.()J";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-			}
-
-			/// <summary>
-			/// Z is the JNI code for boolean. Example: "()Z" pairs with _JniMarshal_PP_Z and a C#
-			/// bool return.
-			/// </summary>
-			static Delegate GetGetCustomBootLogoHandler ()
-			{
-				if (cb_getCustomBootLogo is null)
-					cb_getCustomBootLogo = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_GetCustomBootLogo);
-				return cb_getCustomBootLogo;
-			}
-
-			static bool n_GetCustomBootLogo (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomBootLogo;
-			}
-
-			static Delegate GetSetCustomBootLogo_ZHandler ()
-			{
-				if (cb_setCustomBootLogo_Z is null)
-					cb_setCustomBootLogo_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetCustomBootLogo_Z);
-				return cb_setCustomBootLogo_Z;
-			}
-
-			/// <summary>
-			/// The Java boolean arrives as var1 and goes through the managed setter, so an override
-			/// of the CustomBootLogo setter sees it.
-			/// </summary>
-			static void n_SetCustomBootLogo_Z (nint jnienv, nint native__this, bool var1)
-			{
-				Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomBootLogo = var1;
-			}
-			/// <summary>
-			/// The property name drops the Java prefix. The Register strings, not the property
-			/// name, decide that getCustomBootLogo and setCustomBootLogo are the methods called.
-			/// </summary>
-			public virtual unsafe bool CustomBootLogo {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getCustomBootLogo' and count(parameter)=0]"
-				[Register ("getCustomBootLogo", "()Z", "GetGetCustomBootLogoHandler")]
-				get {
-					const string __id = "getCustomBootLogo.()Z";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='setCustomBootLogo' and count(parameter)=1 and parameter[1][@type='boolean']]"
-				[Register ("setCustomBootLogo", "(Z)V", "GetSetCustomBootLogo_ZHandler")]
-				set {
-					// "(Z)V" means one boolean argument and no result. It must match the
-					// JniArgumentValue built from the bool value below.
-					const string __id = "setCustomBootLogo.(Z)V";
-					try {
-						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-					} finally {
-					}
-				}
-			}
-
-			/// <summary>
-			/// The Java getter uses the "is" prefix, so both the connector and the n_ callback are
-			/// named after isCustomCharge rather than getCustomCharge.
-			/// </summary>
-			static Delegate GetIsCustomChargeHandler ()
-			{
-				if (cb_isCustomCharge is null)
-					cb_isCustomCharge = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsCustomCharge);
-				return cb_isCustomCharge;
-			}
-
-			static bool n_IsCustomCharge (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomCharge;
-			}
-
-			static Delegate GetSetCustomCharge_ZHandler ()
-			{
-				if (cb_setCustomCharge_Z is null)
-					cb_setCustomCharge_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetCustomCharge_Z);
-				return cb_setCustomCharge_Z;
-			}
-
-			static void n_SetCustomCharge_Z (nint jnienv, nint native__this, bool var1)
-			{
-				Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomCharge = var1;
-			}
-			/// <summary>
-			/// Bound from isCustomCharge and setCustomCharge. Renaming the property does not change
-			/// which Java methods are called.
-			/// </summary>
-			public virtual unsafe bool CustomCharge {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='isCustomCharge' and count(parameter)=0]"
-				[Register ("isCustomCharge", "()Z", "GetIsCustomChargeHandler")]
-				get {
-					const string __id = "isCustomCharge.()Z";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='setCustomCharge' and count(parameter)=1 and parameter[1][@type='boolean']]"
-				[Register ("setCustomCharge", "(Z)V", "GetSetCustomCharge_ZHandler")]
-				set {
-					const string __id = "setCustomCharge.(Z)V";
-					try {
-						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetIsCustomFastBootHandler ()
-			{
-				if (cb_isCustomFastBoot is null)
-					cb_isCustomFastBoot = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsCustomFastBoot);
-				return cb_isCustomFastBoot;
-			}
-
-			static bool n_IsCustomFastBoot (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomFastBoot;
-			}
-
-			static Delegate GetSetCustomFastBoot_ZHandler ()
-			{
-				if (cb_setCustomFastBoot_Z is null)
-					cb_setCustomFastBoot_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetCustomFastBoot_Z);
-				return cb_setCustomFastBoot_Z;
-			}
-
-			static void n_SetCustomFastBoot_Z (nint jnienv, nint native__this, bool var1)
-			{
-				Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomFastBoot = var1;
-			}
-			/// <summary>
-			/// Same get/set pattern as CustomCharge. Only the method names in the ids and Register
-			/// strings differ.
-			/// </summary>
-			public virtual unsafe bool CustomFastBoot {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='isCustomFastBoot' and count(parameter)=0]"
-				[Register ("isCustomFastBoot", "()Z", "GetIsCustomFastBootHandler")]
-				get {
-					const string __id = "isCustomFastBoot.()Z";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='setCustomFastBoot' and count(parameter)=1 and parameter[1][@type='boolean']]"
-				[Register ("setCustomFastBoot", "(Z)V", "GetSetCustomFastBoot_ZHandler")]
-				set {
-					const string __id = "setCustomFastBoot.(Z)V";
-					try {
-						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetIsCustomHardRstHandler ()
-			{
-				if (cb_isCustomHardRst is null)
-					cb_isCustomHardRst = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsCustomHardRst);
-				return cb_isCustomHardRst;
-			}
-
-			static bool n_IsCustomHardRst (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomHardRst;
-			}
-
-			static Delegate GetSetCustomHardRst_ZHandler ()
-			{
-				if (cb_setCustomHardRst_Z is null)
-					cb_setCustomHardRst_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetCustomHardRst_Z);
-				return cb_setCustomHardRst_Z;
-			}
-
-			static void n_SetCustomHardRst_Z (nint jnienv, nint native__this, bool var1)
-			{
-				Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomHardRst = var1;
-			}
-			/// <summary>
-			/// Bound from isCustomHardRst and setCustomHardRst. The read and write go through
-			/// separate Java calls, so another caller can change the value between them.
-			/// </summary>
-			public virtual unsafe bool CustomHardRst {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='isCustomHardRst' and count(parameter)=0]"
-				[Register ("isCustomHardRst", "()Z", "GetIsCustomHardRstHandler")]
-				get {
-					const string __id = "isCustomHardRst.()Z";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='setCustomHardRst' and count(parameter)=1 and parameter[1][@type='boolean']]"
-				[Register ("setCustomHardRst", "(Z)V", "GetSetCustomHardRst_ZHandler")]
-				set {
-					const string __id = "setCustomHardRst.(Z)V";
-					try {
-						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetIsCustomOtgHandler ()
-			{
-				if (cb_isCustomOtg is null)
-					cb_isCustomOtg = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsCustomOtg);
-				return cb_isCustomOtg;
-			}
-
-			static bool n_IsCustomOtg (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomOtg;
-			}
-
-			static Delegate GetSetCustomOtg_ZHandler ()
-			{
-				if (cb_setCustomOtg_Z is null)
-					cb_setCustomOtg_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetCustomOtg_Z);
-				return cb_setCustomOtg_Z;
-			}
-
-			static void n_SetCustomOtg_Z (nint jnienv, nint native__this, bool var1)
-			{
-				Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomOtg = var1;
-			}
-			/// <summary>
-			/// Bound from isCustomOtg and setCustomOtg. Each access crosses JNI, so reading it in a
-			/// loop costs one Java call per read.
-			/// </summary>
-			public virtual unsafe bool CustomOtg {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='isCustomOtg' and count(parameter)=0]"
-				[Register ("isCustomOtg", "()Z", "GetIsCustomOtgHandler")]
-				get {
-					const string __id = "isCustomOtg.()Z";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='setCustomOtg' and count(parameter)=1 and parameter[1][@type='boolean']]"
-				[Register ("setCustomOtg", "(Z)V", "GetSetCustomOtg_ZHandler")]
-				set {
-					const string __id = "setCustomOtg.(Z)V";
-					try {
-						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetGetCustomReceiverActionsHandler ()
-			{
-				if (cb_getCustomReceiverActions is null)
-					cb_getCustomReceiverActions = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetCustomReceiverActions);
-				return cb_getCustomReceiverActions;
-			}
-
-			static nint n_GetCustomReceiverActions (nint jnienv, nint native__this)
-			{
-				return JavaList<string>.ToLocalJniHandle(Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomReceiverActions);
-			}
-			/// <summary>
-			/// Read-only list getter. The result is wrapped with TransferLocalRef like the other
-			/// list getters.
-			/// </summary>
-			public virtual unsafe global::System.Collections.Generic.IList<string> CustomReceiverActions {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getCustomReceiverActions' and count(parameter)=0]"
-				[Register ("getCustomReceiverActions", "()Ljava/util/List;", "GetGetCustomReceiverActionsHandler")]
-				get {
-					const string __id = "getCustomReceiverActions.()Ljava/util/List;";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-						return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetIsCustomRecoveryV3Handler ()
-			{
-				if (cb_isCustomRecoveryV3 is null)
-					cb_isCustomRecoveryV3 = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsCustomRecoveryV3);
-				return cb_isCustomRecoveryV3;
-			}
-
-			static bool n_IsCustomRecoveryV3 (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomRecoveryV3;
-			}
-
-			static Delegate GetSetCustomRecoveryV3_ZHandler ()
-			{
-				if (cb_setCustomRecoveryV3_Z is null)
-					cb_setCustomRecoveryV3_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetCustomRecoveryV3_Z);
-				return cb_setCustomRecoveryV3_Z;
-			}
-
-			static void n_SetCustomRecoveryV3_Z (nint jnienv, nint native__this, bool var1)
-			{
-				Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomRecoveryV3 = var1;
-			}
-			/// <summary>
-			/// Bound from isCustomRecoveryV3 and setCustomRecoveryV3. The V3 suffix is part of the
-			/// Java method name and must stay in the ids.
-			/// </summary>
-			public virtual unsafe bool CustomRecoveryV3 {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='isCustomRecoveryV3' and count(parameter)=0]"
-				[Register ("isCustomRecoveryV3", "()Z", "GetIsCustomRecoveryV3Handler")]
-				get {
-					const string __id = "isCustomRecoveryV3.()Z";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='setCustomRecoveryV3' and count(parameter)=1 and parameter[1][@type='boolean']]"
-				[Register ("setCustomRecoveryV3", "(Z)V", "GetSetCustomRecoveryV3_ZHandler")]
-				set {
-					const string __id = "setCustomRecoveryV3.(Z)V";
-					try {
-						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetIsCustomSdUpdateHandler ()
-			{
-				if (cb_isCustomSdUpdate is null)
-					cb_isCustomSdUpdate = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsCustomSdUpdate);
-				return cb_isCustomSdUpdate;
-			}
-
-			static bool n_IsCustomSdUpdate (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomSdUpdate;
-			}
-
-			static Delegate GetSetCustomSdUpdate_ZHandler ()
-			{
-				if (cb_setCustomSdUpdate_Z is null)
-					cb_setCustomSdUpdate_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetCustomSdUpdate_Z);
-				return cb_setCustomSdUpdate_Z;
-			}
-
-			static void n_SetCustomSdUpdate_Z (nint jnienv, nint native__this, bool var1)
-			{
-				Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomSdUpdate = var1;
-			}
-			/// <summary>
-			/// Bound from isCustomSdUpdate and setCustomSdUpdate.
-			/// </summary>
-			public virtual unsafe bool CustomSdUpdate {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='isCustomSdUpdate' and count(parameter)=0]"
-				[Register ("isCustomSdUpdate", "()Z", "GetIsCustomSdUpdateHandler")]
-				get {
-					const string __id = "isCustomSdUpdate.()Z";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='setCustomSdUpdate' and count(parameter)=1 and parameter[1][@type='boolean']]"
-				[Register ("setCustomSdUpdate", "(Z)V", "GetSetCustomSdUpdate_ZHandler")]
-				set {
-					const string __id = "setCustomSdUpdate.(Z)V";
-					try {
-						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetGetCustomSplashPathHandler ()
-			{
-				if (cb_getCustomSplashPath is null)
-					cb_getCustomSplashPath = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_GetCustomSplashPath);
-				return cb_getCustomSplashPath;
-			}
-
-			static bool n_GetCustomSplashPath (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.CustomSplashPath;
-			}
-			/// <summary>
-			/// Read-only, descriptor "()Z". Only a getter connector exists for it.
-			/// </summary>
-			public virtual unsafe bool CustomSplashPath {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getCustomSplashPath' and count(parameter)=0]"
-				[Register ("getCustomSplashPath", "()Z", "GetGetCustomSplashPathHandler")]
-				get {
-					const string __id = "getCustomSplashPath.()Z";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetGetDisplayBlacklistV3Handler ()
-			{
-				if (cb_getDisplayBlacklistV3 is null)
-					cb_getDisplayBlacklistV3 = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDisplayBlacklistV3);
-				return cb_getDisplayBlacklistV3;
-			}
-
-			static nint n_GetDisplayBlacklistV3 (nint jnienv, nint native__this)
-			{
-				return JavaList<string>.ToLocalJniHandle(Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.DisplayBlacklistV3);
-			}
-
-			/// <summary>
-			/// The connector name carries the parameter type (Ljava_util_List_) and must equal the
-			/// third Register argument on the DisplayBlacklistV3 setter.
-			/// </summary>
-			static Delegate GetSetDisplayBlacklistV3_Ljava_util_List_Handler ()
-			{
-				if (cb_setDisplayBlacklistV3_Ljava_util_List_ is null)
-					cb_setDisplayBlacklistV3_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetDisplayBlacklistV3_Ljava_util_List_);
-				return cb_setDisplayBlacklistV3_Ljava_util_List_;
-			}
-
-			/// <summary>
-			/// The incoming list reference belongs to the Java caller, so it is wrapped with
-			/// DoNotTransfer and not released here.
-			/// </summary>
-			static void n_SetDisplayBlacklistV3_Ljava_util_List_ (nint jnienv, nint native__this, nint native_var1)
-			{
-				var __this = global::Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				var var1 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_var1, JniHandleOwnership.DoNotTransfer)!;
-				// Assigning runs the managed setter, which converts the list back into a new Java
-				// local reference before calling setDisplayBlacklistV3.
-				__this.DisplayBlacklistV3 = var1;
-			}
-			public virtual unsafe global::System.Collections.Generic.IList<string> DisplayBlacklistV3 {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getDisplayBlacklistV3' and count(parameter)=0]"
-				[Register ("getDisplayBlacklistV3", "()Ljava/util/List;", "GetGetDisplayBlacklistV3Handler")]
-				get {
-					const string __id = "getDisplayBlacklistV3.()Ljava/util/List;";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-						return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-					} finally {
-					}
-				}
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='setDisplayBlacklistV3' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
-				[Register ("setDisplayBlacklistV3", "(Ljava/util/List;)V", "GetSetDisplayBlacklistV3_Ljava_util_List_Handler")]
-				set {
-					// "(Ljava/util/List;)V" means one java.util.List argument and no result.
-					const string __id = "setDisplayBlacklistV3.(Ljava/util/List;)V";
-					// Converted before the try, so the finally only runs once the handle exists.
-					// This setter owns the new local reference.
-					IntPtr native_value = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (value);
-					try {
-						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (native_value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-					} finally {
-						// Freed in finally, so the local reference is released even when the Java
-						// call throws.
-						global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
-						// Keeps value reachable until the Java call has finished, so a finalizer
-						// cannot release the Java object behind it mid-call.
-						GC.KeepAlive (value);
-					}
-				}
-			}
-
-			static Delegate GetGetDozeSettingWhiteListHandler ()
-			{
-				if (cb_getDozeSettingWhiteList is null)
-					cb_getDozeSettingWhiteList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetDozeSettingWhiteList);
-				return cb_getDozeSettingWhiteList;
-			}
-
-			static nint n_GetDozeSettingWhiteList (nint jnienv, nint native__this)
-			{
-				return JavaList<string>.ToLocalJniHandle(Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.DozeSettingWhiteList);
-			}
-			/// <summary>
-			/// Read-only list getter with the same ownership rules as AppManageBlackListV3.
-			/// </summary>
-			public virtual unsafe global::System.Collections.Generic.IList<string> DozeSettingWhiteList {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='getDozeSettingWhiteList' and count(parameter)=0]"
-				[Register ("getDozeSettingWhiteList", "()Ljava/util/List;", "GetGetDozeSettingWhiteListHandler")]
-				get {
-					const string __id = "getDozeSettingWhiteList.()Ljava/util/List;";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-						return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
-					} finally {
-					}
-				}
-			}
-
-			static Delegate GetIsFlashLockedHandler ()
-			{
-				if (cb_isFlashLocked is null)
-					cb_isFlashLocked = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsFlashLocked);
-				return cb_isFlashLocked;
-			}
-
-			static bool n_IsFlashLocked (nint jnienv, nint native__this)
-			{
-				return Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.FlashLocked;
-			}
-
-			static Delegate GetSetFlashLocked_ZHandler ()
-			{
-				if (cb_setFlashLocked_Z is null)
-					cb_setFlashLocked_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPZ_V) n_SetFlashLocked_Z);
-				return cb_setFlashLocked_Z;
-			}
-
-			static void n_SetFlashLocked_Z (nint jnienv, nint native__this, bool var1)
-			{
-				Java.Lang.Object.GetObject<CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.FlashLocked = var1;
-			}
-			/// <summary>
-			/// Bound from isFlashLocked and setFlashLocked. Like the others, the setter passes the
-			/// bool straight through, with no check in this binding.
-			/// </summary>
-			public virtual unsafe bool FlashLocked {
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='isFlashLocked' and count(parameter)=0]"
-				[Register ("isFlashLocked", "()Z", "GetIsFlashLockedHandler")]
-				get {
-					const string __id = "isFlashLocked.()Z";
-					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
-					} finally {
-					}
-				}
-				// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='setFlashLocked' and count(parameter)=1 and parameter[1][@type='boolean']]"
-				[Register ("setFlashLocked", "(Z)V", "GetSetFlashLocked_ZHandler")]
-				set {
-					const string __id = "setFlashLocked.(Z)V";
-					try {
-						JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-						__args [0] = new JniArgumentValue (value);
-						_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
-					} finally {
-					}
-				}
-			}
-
-			/// <summary>
-			/// Caches the connector delegate for getForegroundNotifyPermissionWhiteList. PP_L marks
-			/// an object-reference return, as for the other list getters.
-			/// </summary>
-			static Delegate GetGetForegroundNotifyPermissionWhiteListHandler ()
-			{
-				if (cb_getForegroundNotifyPermissionWhiteList is null)
-					cb_getForegroundNotifyPermissionWhiteList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetForegroundNotifyPermissionWhiteList);
-				return cb_getForegroundNotifyPermissionWhiteList;
-			}
+		/// <summary>
+		/// The LOCK_TASK_FEATURE_* values are distinct powers of two with the same numbers as
+		/// Android's DevicePolicyManager lock-task features. They combine with bitwise OR; for
+		/// example, Home | Notifications | Keyguard = 4 | 2 | 32 = 38. Because these are C# consts,
+		/// their values are copied into calling assemblies at compile time, so changing one here
+		/// has no effect on callers until they are rebuilt.
+		/// </summary>
+		[global::Android.Runtime.Register ("LOCK_TASK_FEATURE_BLOCK_ACTIVITY_START_IN_TASK")]
+		public const int LockTaskFeatureBlockActivityStartInTask = 64;
+		[global::Android.Runtime.Register ("LOCK_TASK_FEATURE_GLOBAL_ACTIONS")]
+		public const int LockTaskFeatureGlobalActions = 16;
+		/// <summary>
+		/// The navigation-mode constants are Android system UI navigation-bar overlay package
+		/// names. They are passed as plain strings and compared as text, so they must match
+		/// character for character.
+		/// </summary>
+		[global::Android.Runtime.Register ("GESTURAL_BUTTON_MODE")]
+		public const string GesturalButtonMode = "com.android.internal.systemui.navbar.gestural";
+		[global::Android.Runtime.Register ("LOCK_TASK_FEATURE_HOME")]
+		public const int LockTaskFeatureHome = 4;
+		/// <summary>
+		/// The LOCKSCREEN_MODE_* values form a plain enumeration from 0 to 4, not bit flags. Only
+		/// one mode applies at a time, and Unlock (4) is not a combination of Swipe (1) and Pin
+		/// (3).
+		/// </summary>
+		[global::Android.Runtime.Register ("LOCKSCREEN_MODE_PIN")]
+		public const int LockscreenModePin = 3;
+		[global::Android.Runtime.Register ("LOCKSCREEN_MODE_NONE")]
+		public const int LockscreenModeNone = 0;
+		[global::Android.Runtime.Register ("LOCKSCREEN_MODE_SWIPE")]
+		public const int LockscreenModeSwipe = 1;
+		[global::Android.Runtime.Register ("LOCK_TASK_FEATURE_KEYGUARD")]
+		public const int LockTaskFeatureKeyguard = 32;
+		[global::Android.Runtime.Register ("LOCKSCREEN_MODE_PASSWORD")]
+		public const int LockscreenModePassword = 2;
+		/// <summary>
+		/// Zero sets no feature bits, so a value of None enables no lock-task feature.
+		/// </summary>
+		[global::Android.Runtime.Register ("LOCK_TASK_FEATURE_NONE")]
+		public const int LockTaskFeatureNone = 0;
+		[global::Android.Runtime.Register ("LOCK_TASK_FEATURE_NOTIFICATIONS")]
+		public const int LockTaskFeatureNotifications = 2;
+		[global::Android.Runtime.Register ("LOCK_TASK_FEATURE_OVERVIEW")]
+		public const int LockTaskFeatureOverview = 8;
+		[global::Android.Runtime.Register ("LOCKSCREEN_MODE_UNLOCK")]
+		public const int LockscreenModeUnlock = 4;
+		[global::Android.Runtime.Register ("LOCK_TASK_FEATURE_SYSTEM_INFO")]
+		public const int LockTaskFeatureSystemInfo = 1;
+		[global::Android.Runtime.Register ("THREE_BUTTON_MODE")]
+		public const string ThreeButtonMode = "com.android.internal.systemui.navbar.threebutton";
+		[global::Android.Runtime.Register ("TWO_BUTTON_MODE")]
+		public const string TwoButtonMode = "com.android.internal.systemui.navbar.twobutton";
 	}
 }
