@@ -288,8 +288,8 @@ public partial class CSDKManager : global::Java.Lang.Object {
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// A null argument is passed as a zero handle, which Java receives as null.
-			__args [0] = new JniArgumentValue ((filter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
-			__args [1] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) activity).Handle);
+			__args [0] = new JniArgumentValue ((filter == null) ? IntPtr.Zero : filter.Handle);
+			__args [1] = new JniArgumentValue ((activity == null) ? IntPtr.Zero : activity.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		} finally {
 			// Keeps both wrappers alive until the call returns; otherwise a wrapper could be

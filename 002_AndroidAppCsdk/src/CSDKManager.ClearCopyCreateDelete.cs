@@ -78,7 +78,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null Intent is passed to Java as a null reference, using a zero handle.
-				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) var1).Handle);
+				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : var1.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the managed Intent wrapper reachable until the Java call has returned.
@@ -226,8 +226,8 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// Null File arguments are sent to Java as zero handles rather than failing here.
 				// How Java then handles a null is decided on the Java side.
-				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) var1).Handle);
-				__args [1] = new JniArgumentValue ((var2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) var2).Handle);
+				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : var1.Handle);
+				__args [1] = new JniArgumentValue ((var2 == null) ? IntPtr.Zero : var2.Handle);
 				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rsval;
 			} finally {
@@ -314,8 +314,8 @@ namespace Android.App.Csdk {
 			const string __id = "copySdcardFile.(Ljava/io/File;Ljava/io/File;)Z";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) var1).Handle);
-				__args [1] = new JniArgumentValue ((var2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) var2).Handle);
+				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : var1.Handle);
+				__args [1] = new JniArgumentValue ((var2 == null) ? IntPtr.Zero : var2.Handle);
 				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rsval;
 			} finally {
@@ -398,7 +398,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null ApnSetting becomes a zero handle.
-				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) var1).Handle);
+				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : var1.Handle);
 				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rsval;
 			} finally {

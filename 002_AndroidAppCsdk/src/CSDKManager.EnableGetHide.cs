@@ -400,7 +400,7 @@ namespace Android.App.Csdk
                 JniArgumentValue* __args = stackalloc JniArgumentValue [2];
                 // A null context is passed to Java as a null reference (IntPtr.Zero) rather than
                 // throwing here.
-                __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+                __args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
                 __args [1] = new JniArgumentValue (type);
                 var __rm = _members.StaticMethods.InvokeObjectMethod ("getLauncherPackageName.(Landroid/content/Context;I)Ljava/lang/String;", __args);
                 // TransferLocalRef hands the returned local reference to GetString, which frees it

@@ -141,9 +141,8 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_packageName);
-				// Null is sent as a zero handle, which Java receives as null. The cast to
-				// Java.Lang.Object gives access to Handle.
-				__args [1] = new JniArgumentValue (restrictions == null ? IntPtr.Zero : ((global::Java.Lang.Object) restrictions).Handle);
+				// Null is sent as a zero handle, which Java receives as null.
+				__args [1] = new JniArgumentValue (restrictions == null ? IntPtr.Zero : restrictions.Handle);
 				// The SDK's boolean result is returned as is. Any exception thrown on the Java
 				// side propagates out of this method.
 				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
@@ -181,7 +180,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null component reaches Java as null.
-				__args [0] = new JniArgumentValue (component == null ? IntPtr.Zero : ((global::Java.Lang.Object) component).Handle);
+				__args [0] = new JniArgumentValue (component == null ? IntPtr.Zero : component.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (component);
@@ -289,7 +288,7 @@ namespace Android.App.Csdk {
 			try {
 				// Slot 0 holds the component handle, and slots 1 and 2 hold state and flags.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (component == null ? IntPtr.Zero : ((global::Java.Lang.Object) component).Handle);
+				__args [0] = new JniArgumentValue (component == null ? IntPtr.Zero : component.Handle);
 				__args [1] = new JniArgumentValue (state);
 				__args [2] = new JniArgumentValue (flags);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);

@@ -24,7 +24,7 @@ namespace Android.App.Csdk {
 				// The "name.signature" key must match the Register attribute character for
 				// character, or the method lookup fails at run time. The virtual call lets a
 				// Java-side override run.
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultDialer.(Ljava/lang/String;)V", (IJavaPeerable) this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultDialer.(Ljava/lang/String;)V", this, __args);
 			} finally {
 				// The local reference is released even when the call throws. Otherwise a steady
 				// run of calls could fill the JNI local reference table.
@@ -69,7 +69,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setDefaultInputMethod.(Ljava/lang/String;)Z", (IJavaPeerable) this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setDefaultInputMethod.(Ljava/lang/String;)Z", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -104,9 +104,9 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// The raw handle is read without taking a new reference, so the managed Intent
 				// must stay reachable until Java returns.
-				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) var1).Handle);
+				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : var1.Handle);
 				__args [1] = new JniArgumentValue (native_var2);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultIntent.(Landroid/content/Intent;Ljava/lang/String;)V", (IJavaPeerable) this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultIntent.(Landroid/content/Intent;Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var2);
 				// Keeps var1 alive through the call. If it were collected early, its Java
@@ -137,7 +137,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultSms.(Ljava/lang/String;)V", (IJavaPeerable) this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultSms.(Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -166,7 +166,7 @@ namespace Android.App.Csdk {
 			// An int-only call creates no local references, so no try/finally is needed.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (var1);
-			_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultUsbMode.(I)V", (IJavaPeerable) this, __args);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultUsbMode.(I)V", this, __args);
 		}
 		
 #pragma warning disable 0169
@@ -191,7 +191,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultVideoPlayer.(Ljava/lang/String;)V", (IJavaPeerable) this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setDefaultVideoPlayer.(Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -220,7 +220,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setDeviceOwner.(Ljava/lang/String;)Z", (IJavaPeerable) this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setDeviceOwner.(Ljava/lang/String;)Z", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -249,7 +249,7 @@ namespace Android.App.Csdk {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (var);
-			_members.InstanceMethods.InvokeVirtualVoidMethod ("setFixedScreen.(I)V", (IJavaPeerable) this, __args);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setFixedScreen.(I)V", this, __args);
 		}
 		
 #pragma warning disable 0169
@@ -271,7 +271,7 @@ namespace Android.App.Csdk {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (var1);
-			_members.InstanceMethods.InvokeVirtualVoidMethod ("setFontSize.(I)V", (IJavaPeerable) this, __args);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setFontSize.(I)V", this, __args);
 		}
 		
 #pragma warning disable 0169
@@ -305,7 +305,7 @@ namespace Android.App.Csdk {
 				__args [0] = new JniArgumentValue (native_var1);
 				__args [1] = new JniArgumentValue (var2);
 				__args [2] = new JniArgumentValue (native_var3);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setHttpProxy.(Ljava/lang/String;ILjava/util/List;)Z", (IJavaPeerable) this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setHttpProxy.(Ljava/lang/String;ILjava/util/List;)Z", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 				// Both local references are released here. An early return from the try block
@@ -342,7 +342,7 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_var1);
 				__args [1] = new JniArgumentValue (native_var2);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setLanguage.(Ljava/lang/String;Ljava/lang/String;)V", (IJavaPeerable) this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setLanguage.(Ljava/lang/String;Ljava/lang/String;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 				JNIEnv.DeleteLocalRef (native_var2);
@@ -372,7 +372,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLauncher.(Ljava/lang/String;)Z", (IJavaPeerable) this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLauncher.(Ljava/lang/String;)Z", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -398,7 +398,7 @@ namespace Android.App.Csdk {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (var1);
-			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLocationMode.(I)Z", (IJavaPeerable) this, __args);
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLocationMode.(I)Z", this, __args);
 		}
 		
 #pragma warning disable 0169
@@ -436,7 +436,7 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (var1);
 				__args [1] = new JniArgumentValue (native_var2);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLockPassword.(ZLjava/lang/String;)Z", (IJavaPeerable) this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLockPassword.(ZLjava/lang/String;)Z", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var2);
 			}
@@ -469,7 +469,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLockPassword.(Ljava/lang/String;)Z", (IJavaPeerable) this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLockPassword.(Ljava/lang/String;)Z", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -499,7 +499,7 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (var1);
 				__args [1] = new JniArgumentValue (native_var2);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLockPin.(ZLjava/lang/String;)Z", (IJavaPeerable) this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLockPin.(ZLjava/lang/String;)Z", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var2);
 			}
@@ -528,7 +528,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLockPin.(Ljava/lang/String;)Z", (IJavaPeerable) this, __args);
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("setLockPin.(Ljava/lang/String;)Z", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -553,7 +553,7 @@ namespace Android.App.Csdk {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (var1);
-			_members.InstanceMethods.InvokeVirtualVoidMethod ("setLockScreenMode.(I)V", (IJavaPeerable) this, __args);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setLockScreenMode.(I)V", this, __args);
 		}
 		
 #pragma warning disable 0169
@@ -586,7 +586,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setLockTaskPackages.([Ljava/lang/String;)V", (IJavaPeerable) this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setLockTaskPackages.([Ljava/lang/String;)V", this, __args);
 			} finally {
 				// The copy-back and the delete run only for a non-null argument, since a null
 				// argument created no Java array.
@@ -624,7 +624,7 @@ namespace Android.App.Csdk {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (var1);
-			_members.InstanceMethods.InvokeVirtualVoidMethod ("setMediaVolumeValueV3.(I)V", (IJavaPeerable) this, __args);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setMediaVolumeValueV3.(I)V", this, __args);
 		}
 		
 	}

@@ -461,7 +461,7 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is passed to Java as a JNI null reference, not as an error.
 				// Whether the Java constructor accepts null is up to the Java side.
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				// GetType() is passed so that a managed subclass gets its own Java counterpart
 				// allocated, not a plain CSDKManager.
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
