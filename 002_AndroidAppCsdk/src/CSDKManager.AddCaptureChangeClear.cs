@@ -91,8 +91,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 		const string __id = "clearCustomBootAnim.()Z";
 		try {
 			// The Java boolean result is returned unchanged; this wrapper does not interpret it.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		} finally {
 		}
 	}
@@ -103,8 +102,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 	{
 		const string __id = "clearCustomShutAnim.()Z";
 		try {
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		} finally {
 		}
 	}
@@ -350,8 +348,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 		string? password = global::Android.Runtime.JNIEnv.GetString (native_password, JniHandleOwnership.DoNotTransfer);
 		// The ! operators only silence nullability warnings; a null Java string still reaches
 		// AddSsid as null.
-		bool __ret = __this.AddSsid (ssid!, password!, securityType, hidden);
-		return __ret;
+		return __this.AddSsid (ssid!, password!, securityType, hidden);
 	}
 #pragma warning restore 0169
 
@@ -376,8 +373,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 			__args [3] = new JniArgumentValue (hidden);
 			// Returning from inside try still runs the finally block, so both string references
 			// are freed after the result is read.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_ssid);
 			JNIEnv.DeleteLocalRef (native_password);
@@ -598,8 +594,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 	static bool n_ClearCustomBootAnim (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var __ret = __this.ClearCustomBootAnim ();
-		return __ret;
+		return __this.ClearCustomBootAnim ();
 	}
 #pragma warning restore 0169
 
@@ -614,8 +609,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 	static bool n_ClearCustomShutAnim (IntPtr jnienv, IntPtr native__this)
 	{
 		var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var __ret = __this.ClearCustomShutAnim ();
-		return __ret;
+		return __this.ClearCustomShutAnim ();
 	}
 #pragma warning restore 0169
 

@@ -168,8 +168,7 @@ namespace Android.App.Csdk {
 			// left to the caller.
 			string var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
 			string var2 = JNIEnv.GetString (native_var2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.CopyFileFromBackup (var1, var2);
-			return __ret;
+			return __this.CopyFileFromBackup (var1, var2);
 		}
 #pragma warning restore 0169
 
@@ -188,8 +187,7 @@ namespace Android.App.Csdk {
 				__args [1] = new JniArgumentValue (native_var2);
 				// The Java boolean result is returned unchanged. Its meaning is defined by the
 				// Java method.
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Frees both local references even if the Java call throws.
 				JNIEnv.DeleteLocalRef (native_var1);
@@ -212,8 +210,7 @@ namespace Android.App.Csdk {
 			// yields a null argument.
 			global::Java.IO.File var1 = global::Java.Lang.Object.GetObject<global::Java.IO.File> (native_var1, JniHandleOwnership.DoNotTransfer);
 			global::Java.IO.File var2 = global::Java.Lang.Object.GetObject<global::Java.IO.File> (native_var2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.CopyFileToSdcard (var1, var2);
-			return __ret;
+			return __this.CopyFileToSdcard (var1, var2);
 		}
 #pragma warning restore 0169
 
@@ -228,8 +225,7 @@ namespace Android.App.Csdk {
 				// How Java then handles a null is decided on the Java side.
 				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : var1.Handle);
 				__args [1] = new JniArgumentValue ((var2 == null) ? IntPtr.Zero : var2.Handle);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Both File wrappers are kept reachable until the Java call completes, so that
 				// neither handle passed in the argument array is released mid-call.
@@ -255,8 +251,7 @@ namespace Android.App.Csdk {
 			global::System.IO.Stream var1 = global::Android.Runtime.InputStreamInvoker.FromJniHandle (native_var1, JniHandleOwnership.DoNotTransfer);
 			string var2 = JNIEnv.GetString (native_var2, JniHandleOwnership.DoNotTransfer);
 			string var3 = JNIEnv.GetString (native_var3, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.CopyFileToSdcard (var1, var2, var3);
-			return __ret;
+			return __this.CopyFileToSdcard (var1, var2, var3);
 		}
 #pragma warning restore 0169
 
@@ -275,8 +270,7 @@ namespace Android.App.Csdk {
 				__args [0] = new JniArgumentValue (native_var1);
 				__args [1] = new JniArgumentValue (native_var2);
 				__args [2] = new JniArgumentValue (native_var3);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// All three local references are freed, whether the call succeeds or throws.
 				JNIEnv.DeleteLocalRef (native_var1);
@@ -302,8 +296,7 @@ namespace Android.App.Csdk {
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Java.IO.File var1 = global::Java.Lang.Object.GetObject<global::Java.IO.File> (native_var1, JniHandleOwnership.DoNotTransfer);
 			global::Java.IO.File var2 = global::Java.Lang.Object.GetObject<global::Java.IO.File> (native_var2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.CopySdcardFile (var1, var2);
-			return __ret;
+			return __this.CopySdcardFile (var1, var2);
 		}
 #pragma warning restore 0169
 
@@ -316,8 +309,7 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : var1.Handle);
 				__args [1] = new JniArgumentValue ((var2 == null) ? IntPtr.Zero : var2.Handle);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Both File wrappers stay reachable until the Java call returns, so the handles
 				// passed in the argument array remain valid for the whole call.
@@ -341,8 +333,7 @@ namespace Android.App.Csdk {
 			// Builds a managed Stream over the Java OutputStream without taking ownership, because
 			// the handle belongs to the Java caller.
 			global::System.IO.Stream var2 = global::Android.Runtime.OutputStreamInvoker.FromJniHandle (native_var2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.CopySdcardFile (var1, var2);
-			return __ret;
+			return __this.CopySdcardFile (var1, var2);
 		}
 #pragma warning restore 0169
 
@@ -360,8 +351,7 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_var1);
 				__args [1] = new JniArgumentValue (native_var2);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 				JNIEnv.DeleteLocalRef (native_var2);
@@ -385,8 +375,7 @@ namespace Android.App.Csdk {
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The ApnSetting handle is borrowed from the Java caller and is not released here.
 			global::Android.Telephony.Data.ApnSetting var1 = global::Java.Lang.Object.GetObject<global::Android.Telephony.Data.ApnSetting> (native_var1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.CreateApn (var1);
-			return __ret;
+			return __this.CreateApn (var1);
 		}
 #pragma warning restore 0169
 
@@ -399,8 +388,7 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null ApnSetting becomes a zero handle.
 				__args [0] = new JniArgumentValue ((var1 == null) ? IntPtr.Zero : var1.Handle);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps the ApnSetting wrapper, and so the handle passed to Java, alive until the
 				// call has finished.
@@ -425,8 +413,7 @@ namespace Android.App.Csdk {
 			string var2 = JNIEnv.GetString (native_var2, JniHandleOwnership.DoNotTransfer);
 			string var3 = JNIEnv.GetString (native_var3, JniHandleOwnership.DoNotTransfer);
 			string var4 = JNIEnv.GetString (native_var4, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.CreateVpn (var1, var2, var3, var4);
-			return __ret;
+			return __this.CreateVpn (var1, var2, var3, var4);
 		}
 #pragma warning restore 0169
 
@@ -447,8 +434,7 @@ namespace Android.App.Csdk {
 				__args [1] = new JniArgumentValue (native_var2);
 				__args [2] = new JniArgumentValue (native_var3);
 				__args [3] = new JniArgumentValue (native_var4);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Each string reference is freed after the call, so the local reference count
 				// stays at its level before the call.
@@ -471,8 +457,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.DeactivateLicense (var1);
-			return __ret;
+			return __this.DeactivateLicense (var1);
 		}
 #pragma warning restore 0169
 
@@ -486,8 +471,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -506,8 +490,7 @@ namespace Android.App.Csdk {
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
 			string var2 = JNIEnv.GetString (native_var2, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.DeleteApn (var1, var2);
-			return __ret;
+			return __this.DeleteApn (var1, var2);
 		}
 #pragma warning restore 0169
 
@@ -524,8 +507,7 @@ namespace Android.App.Csdk {
 				__args [1] = new JniArgumentValue (native_var2);
 				// The int result comes straight from the Java method. The binding does no range
 				// checks and applies no meaning to the value.
-				var __rsval = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 				JNIEnv.DeleteLocalRef (native_var2);
@@ -576,8 +558,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.DeleteSdcardFile (var1);
-			return __ret;
+			return __this.DeleteSdcardFile (var1);
 		}
 #pragma warning restore 0169
 
@@ -591,8 +572,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -610,8 +590,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.DeleteVpn (var1);
-			return __ret;
+			return __this.DeleteVpn (var1);
 		}
 #pragma warning restore 0169
 
@@ -625,8 +604,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				var __rsval = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rsval;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}

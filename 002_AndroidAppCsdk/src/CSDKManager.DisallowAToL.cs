@@ -447,8 +447,7 @@ namespace Android.App.Csdk {
 			__args [0] = new JniArgumentValue (disallow);
 			// The boolean comes back from Java as is. Any exception thrown by the Java method
 			// surfaces here as a managed exception instead of a return value.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		/// <summary>
@@ -529,8 +528,7 @@ namespace Android.App.Csdk {
 			const string __id = "disallowBluetoothShareV3.(Z)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (disallow);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		[global::Android.Runtime.Register ("disallowBluetoothTetheringV3", "(Z)Z", "GetDisallowBluetoothTetheringV3_ZHandler")]
@@ -539,8 +537,7 @@ namespace Android.App.Csdk {
 			const string __id = "disallowBluetoothTetheringV3.(Z)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (disallow);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		[global::Android.Runtime.Register ("disallowBluetoothV3", "(Z)Z", "GetDisallowBluetoothV3_ZHandler")]
@@ -549,8 +546,7 @@ namespace Android.App.Csdk {
 			const string __id = "disallowBluetoothV3.(Z)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (disallow);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		[global::Android.Runtime.Register ("disallowBrowserReset", "(Z)V", "GetDisallowBrowserReset_ZHandler")]
@@ -577,8 +573,7 @@ namespace Android.App.Csdk {
 			const string __id = "disallowDataV3.(Z)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (disallow);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		/// <summary>
@@ -590,8 +585,7 @@ namespace Android.App.Csdk {
 			const string __id = "disallowDefaultUsbMode.(Z)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (disallow);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		[global::Android.Runtime.Register ("disallowDevModeV3", "(Z)Z", "GetDisallowDevModeV3_ZHandler")]
@@ -600,8 +594,7 @@ namespace Android.App.Csdk {
 			const string __id = "disallowDevModeV3.(Z)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (disallow);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		[global::Android.Runtime.Register ("disallowDialToneSound", "(Z)V", "GetDisallowDialToneSound_ZHandler")]
@@ -672,8 +665,7 @@ namespace Android.App.Csdk {
 			const string __id = "disallowLocationV3.(Z)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (disallow);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		[global::Android.Runtime.Register ("disallowLockScreenModeV3", "(Z)Z", "GetDisallowLockScreenModeV3_ZHandler")]
@@ -682,8 +674,7 @@ namespace Android.App.Csdk {
 			const string __id = "disallowLockScreenModeV3.(Z)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (disallow);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 	}
 }

@@ -218,8 +218,7 @@ namespace Android.App.Csdk {
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The value returned by the managed override, which may call back into Java through
 			// the base method, is handed back to the Java caller unchanged.
-			bool __ret = __this.DisallowPowerStartEmergencyCall (var1);
-			return __ret;
+			return __this.DisallowPowerStartEmergencyCall (var1);
 		}
 #pragma warning restore 0169
 

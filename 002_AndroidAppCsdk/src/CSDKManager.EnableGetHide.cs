@@ -25,8 +25,7 @@ namespace Android.App.Csdk
             // leaves the JNI-owned this reference alone. The trailing ! assumes a peer is always
             // found.
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __ret = __this.EnableUsbDebugging(enable);
-            return __ret;
+            return __this.EnableUsbDebugging(enable);
         }
 
         /// <summary>
@@ -45,8 +44,7 @@ namespace Android.App.Csdk
             __args [0] = new JniArgumentValue (enable);
             // InvokeVirtualBooleanMethod dispatches virtually, so a Java subclass's override runs.
             // The Java boolean result is returned unchanged.
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
         static Delegate GetEnableUsbHostPermission_ZHandler()
@@ -85,8 +83,7 @@ namespace Android.App.Csdk
         static bool n_EnableUsbTetheringV3_Z(IntPtr jnienv, IntPtr native__this, bool enable)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __ret = __this.EnableUsbTetheringV3(enable);
-            return __ret;
+            return __this.EnableUsbTetheringV3(enable);
         }
 
         [Register ("enableUsbTetheringV3", "(Z)Z", "GetEnableUsbTetheringV3_ZHandler")]
@@ -95,8 +92,7 @@ namespace Android.App.Csdk
             const string __id = "enableUsbTetheringV3.(Z)Z";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (enable);
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
         static Delegate GetEnableWifiBlackList_ZHandler()
@@ -133,8 +129,7 @@ namespace Android.App.Csdk
         static bool n_EnableWifiCaptiveV3_Z(IntPtr jnienv, IntPtr native__this, bool enable)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __ret = __this.EnableWifiCaptiveV3(enable);
-            return __ret;
+            return __this.EnableWifiCaptiveV3(enable);
         }
 
         [Register ("enableWifiCaptiveV3", "(Z)Z", "GetEnableWifiCaptiveV3_ZHandler")]
@@ -143,8 +138,7 @@ namespace Android.App.Csdk
             const string __id = "enableWifiCaptiveV3.(Z)Z";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (enable);
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
         static Delegate GetEnableWifiHotspotV3_ZHandler()
@@ -157,8 +151,7 @@ namespace Android.App.Csdk
         static bool n_EnableWifiHotspotV3_Z(IntPtr jnienv, IntPtr native__this, bool enable)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __ret = __this.EnableWifiHotspotV3(enable);
-            return __ret;
+            return __this.EnableWifiHotspotV3(enable);
         }
 
         [Register ("enableWifiHotspotV3", "(Z)Z", "GetEnableWifiHotspotV3_ZHandler")]
@@ -167,8 +160,7 @@ namespace Android.App.Csdk
             const string __id = "enableWifiHotspotV3.(Z)Z";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (enable);
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
         static Delegate GetEnableWifiState_Ljava_lang_String_ZHandler()
@@ -218,8 +210,7 @@ namespace Android.App.Csdk
         static bool n_EnableWifiV3_Z(IntPtr jnienv, IntPtr native__this, bool enable)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __ret = __this.EnableWifiV3(enable);
-            return __ret;
+            return __this.EnableWifiV3(enable);
         }
 
         [Register ("enableWifiV3", "(Z)Z", "GetEnableWifiV3_ZHandler")]
@@ -228,8 +219,7 @@ namespace Android.App.Csdk
             const string __id = "enableWifiV3.(Z)Z";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (enable);
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
         static Delegate GetEnableWifiWhiteList_ZHandler()
@@ -493,8 +483,7 @@ namespace Android.App.Csdk
         static bool n_HideBackSoftKey_Z(IntPtr jnienv, IntPtr native__this, bool hide)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __ret = __this.HideBackSoftKey(hide);
-            return __ret;
+            return __this.HideBackSoftKey(hide);
         }
 
         /// <summary>
@@ -506,8 +495,7 @@ namespace Android.App.Csdk
             const string __id = "hideBackSoftKey.(Z)Z";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (hide);
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
         static Delegate GetHideHomeSoftKey_ZHandler()
@@ -520,8 +508,7 @@ namespace Android.App.Csdk
         static bool n_HideHomeSoftKey_Z(IntPtr jnienv, IntPtr native__this, bool hide)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __ret = __this.HideHomeSoftKey(hide);
-            return __ret;
+            return __this.HideHomeSoftKey(hide);
         }
 
         [Register ("hideHomeSoftKey", "(Z)Z", "GetHideHomeSoftKey_ZHandler")]
@@ -530,8 +517,7 @@ namespace Android.App.Csdk
             const string __id = "hideHomeSoftKey.(Z)Z";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (hide);
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
         static Delegate GetHideMenuSoftKey_ZHandler()
@@ -544,8 +530,7 @@ namespace Android.App.Csdk
         static bool n_HideMenuSoftKey_Z(IntPtr jnienv, IntPtr native__this, bool hide)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __ret = __this.HideMenuSoftKey(hide);
-            return __ret;
+            return __this.HideMenuSoftKey(hide);
         }
 
         [Register ("hideMenuSoftKey", "(Z)Z", "GetHideMenuSoftKey_ZHandler")]
@@ -554,8 +539,7 @@ namespace Android.App.Csdk
             const string __id = "hideMenuSoftKey.(Z)Z";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (hide);
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
         static Delegate GetHideResolverAlwaysButton_ZHandler()
@@ -593,8 +577,7 @@ namespace Android.App.Csdk
         static bool n_HideStatusBar_Z(IntPtr jnienv, IntPtr native__this, bool hide)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __ret = __this.HideStatusBar(hide);
-            return __ret;
+            return __this.HideStatusBar(hide);
         }
 
         [Register ("hideStatusBar", "(Z)Z", "GetHideStatusBar_ZHandler")]
@@ -603,8 +586,7 @@ namespace Android.App.Csdk
             const string __id = "hideStatusBar.(Z)Z";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (hide);
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
         static Delegate GetHideTaskBar_ZHandler()
@@ -643,8 +625,7 @@ namespace Android.App.Csdk
         static bool n_HideUsbMenu_Z(IntPtr jnienv, IntPtr native__this, bool hide)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            bool __ret = __this.HideUsbMenu(hide);
-            return __ret;
+            return __this.HideUsbMenu(hide);
         }
 
         /// <summary>
@@ -656,8 +637,7 @@ namespace Android.App.Csdk
             const string __id = "hideUsbMenu.(Z)Z";
             JniArgumentValue* __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (hide);
-            var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
         }
 
         /// <summary>

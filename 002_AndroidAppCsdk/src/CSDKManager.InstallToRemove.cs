@@ -178,8 +178,7 @@ namespace Android.App.Csdk
 		static bool n_IsCustomized_I (IntPtr jnienv, IntPtr native__this, int feature)
 		{
 			CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsCustomized (feature);
-			return __ret;
+			return __this.IsCustomized (feature);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='isCustomized' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -194,8 +193,7 @@ namespace Android.App.Csdk
 			__args [0] = new JniArgumentValue (feature);
 			// The boolean is whatever isCustomized returns for this feature number; the value is
 			// not checked or mapped here.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		static Delegate GetIsLicenseKeyEnabled_Ljava_lang_String_Handler ()
@@ -209,8 +207,7 @@ namespace Android.App.Csdk
 		{
 			CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? packageName = JNIEnv.GetString (native_packageName, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.IsLicenseKeyEnabled (packageName);
-			return __ret;
+			return __this.IsLicenseKeyEnabled (packageName);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='isLicenseKeyEnabled' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -272,8 +269,7 @@ namespace Android.App.Csdk
 		static bool n_LaunchFactoryReset (IntPtr jnienv, IntPtr native__this)
 		{
 			CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.LaunchFactoryReset ();
-			return __ret;
+			return __this.LaunchFactoryReset ();
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='launchFactoryReset' and count(parameter)=0]"
@@ -283,8 +279,7 @@ namespace Android.App.Csdk
 			// A null argument pointer is passed because launchFactoryReset takes no parameters.
 			// The result is only the boolean the Java side reports.
 			const string __id = "launchFactoryReset.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 		static Delegate GetLaunchTaskbar_IHandler ()
@@ -326,8 +321,7 @@ namespace Android.App.Csdk
 		{
 			CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? path = JNIEnv.GetString (native_path, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.MakeDirectoryInSdcard (path);
-			return __ret;
+			return __this.MakeDirectoryInSdcard (path);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='makeDirectoryInSdcard' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -341,8 +335,7 @@ namespace Android.App.Csdk
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_path);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 					JNIEnv.DeleteLocalRef (native_path);
 			}
@@ -360,8 +353,7 @@ namespace Android.App.Csdk
 			CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? ssid = JNIEnv.GetString (native_ssid, JniHandleOwnership.DoNotTransfer);
 			string? password = JNIEnv.GetString (native_password, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.ModifyApConfig (ssid, password, enable);
-			return __ret;
+			return __this.ModifyApConfig (ssid, password, enable);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='modifyApConfig' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='boolean']]"
@@ -377,8 +369,7 @@ namespace Android.App.Csdk
 				__args [1] = new JniArgumentValue (native_password);
 				// enable is passed by value as a JNI boolean after the two string references.
 				__args [2] = new JniArgumentValue (enable);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 					// Both references are released even if modifyApConfig throws. The managed ssid
 					// and password strings are unaffected.
@@ -482,8 +473,7 @@ namespace Android.App.Csdk
 		static bool n_RebootDevice (IntPtr jnienv, IntPtr native__this)
 		{
 			CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.RebootDevice ();
-			return __ret;
+			return __this.RebootDevice ();
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='rebootDevice' and count(parameter)=0]"
@@ -493,8 +483,7 @@ namespace Android.App.Csdk
 			// rebootDevice takes no parameters. The boolean is whatever the Java side returns, and
 			// nothing here waits on the reboot itself.
 			const string __id = "rebootDevice.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 		static Delegate GetReleaseKeyControlHandler ()
@@ -507,8 +496,7 @@ namespace Android.App.Csdk
 		static bool n_ReleaseKeyControl (IntPtr jnienv, IntPtr native__this)
 		{
 			CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.ReleaseKeyControl ();
-			return __ret;
+			return __this.ReleaseKeyControl ();
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.app.csdk']/class[@name='CSDKManager']/method[@name='releaseKeyControl' and count(parameter)=0]"
@@ -517,8 +505,7 @@ namespace Android.App.Csdk
 		{
 			// No parameters, so the argument pointer is null and there is nothing to release.
 			const string __id = "releaseKeyControl.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 		static Delegate GetRemoveAppManageBlackListV3_Ljava_util_List_Handler ()

@@ -156,8 +156,7 @@ namespace Android.App.Csdk {
 					try {
 						// The Int64 invoke pairs with the J in the id. A different invoke method
 						// would read the return value as the wrong JNI type.
-						var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 					} finally {
 					}
 				}
@@ -204,8 +203,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "getBackupSize.()I";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 					} finally {
 					}
 				}
@@ -243,8 +241,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "getBackupTotalMb.()J";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 					} finally {
 					}
 				}
@@ -291,8 +288,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "getCustomBootLogo.()Z";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 					} finally {
 					}
 				}
@@ -348,8 +344,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "isCustomCharge.()Z";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 					} finally {
 					}
 				}
@@ -399,8 +394,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "isCustomFastBoot.()Z";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 					} finally {
 					}
 				}
@@ -450,8 +444,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "isCustomHardRst.()Z";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 					} finally {
 					}
 				}
@@ -501,8 +494,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "isCustomOtg.()Z";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 					} finally {
 					}
 				}
@@ -580,8 +572,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "isCustomRecoveryV3.()Z";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 					} finally {
 					}
 				}
@@ -630,8 +621,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "isCustomSdUpdate.()Z";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 					} finally {
 					}
 				}
@@ -668,8 +658,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "getCustomSplashPath.()Z";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 					} finally {
 					}
 				}
@@ -804,8 +793,7 @@ namespace Android.App.Csdk {
 				get {
 					const string __id = "isFlashLocked.()Z";
 					try {
-						var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 					} finally {
 					}
 				}

@@ -81,8 +81,7 @@ namespace Android.App.Csdk {
 			get {
 				const string __id = "getLockTaskFeatures.()I";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -212,8 +211,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Releasing in finally frees the reference even if the Java method throws.
 				// Otherwise each failed call would keep one entry in the thread's limited
@@ -248,8 +246,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -572,8 +569,7 @@ namespace Android.App.Csdk {
 			var var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer)!;
 			// The call goes through the virtual member, so a managed override runs here. Calling
 			// the base from inside an override re-enters Java.
-			bool __ret = __this.ACLK (var1);
-			return __ret;
+			return __this.ACLK (var1);
 		}
 #pragma warning restore 0169
 
@@ -607,8 +603,7 @@ namespace Android.App.Csdk {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.ActiveSsid (var1);
-			return __ret;
+			return __this.ActiveSsid (var1);
 		}
 #pragma warning restore 0169
 

@@ -360,8 +360,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 		string? var1 = global::Android.Runtime.JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
 		// The bool from the override goes straight back to Java as the jboolean return value of
 		// removeSsid.
-		bool __ret = __this.RemoveSsid (var1);
-		return __ret;
+		return __this.RemoveSsid (var1);
 	}
 #pragma warning restore 0169
 
@@ -377,8 +376,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 			__args [0] = new global::Java.Interop.JniArgumentValue (native_var1);
 			// The result is copied out before the finally runs, so freeing the string cannot
 			// change what is returned.
-			bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("removeSsid.(Ljava/lang/String;)Z", this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("removeSsid.(Ljava/lang/String;)Z", this, __args);
 		} finally {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_var1);
 		}
@@ -523,8 +521,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 	static bool n_RequestKeyControl_I (IntPtr jnienv, IntPtr native__this, int var1)
 	{
 		global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		bool __ret = __this.RequestKeyControl (var1);
-		return __ret;
+		return __this.RequestKeyControl (var1);
 	}
 #pragma warning restore 0169
 
@@ -536,8 +533,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 		// needed.
 		global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 		__args [0] = new global::Java.Interop.JniArgumentValue (var1);
-		bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("requestKeyControl.(I)Z", this, __args);
-		return __rm;
+		return _members.InstanceMethods.InvokeVirtualBooleanMethod ("requestKeyControl.(I)Z", this, __args);
 	}
 
 #pragma warning disable 0169
@@ -553,8 +549,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 		// No references are converted here. The int and bool arrive as plain values, and only the
 		// this handle needs a peer lookup.
 		global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		bool __ret = __this.RequestKeyControl_V3 (var1, var2);
-		return __ret;
+		return __this.RequestKeyControl_V3 (var1, var2);
 	}
 #pragma warning restore 0169
 
@@ -566,8 +561,7 @@ public partial class CSDKManager : global::Java.Lang.Object {
 		__args [0] = new global::Java.Interop.JniArgumentValue (var1);
 		__args [1] = new global::Java.Interop.JniArgumentValue (var2);
 		// Both values go by value in signature order: int first, then the boolean.
-		bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("requestKeyControl_V3.(IZ)Z", this, __args);
-		return __rm;
+		return _members.InstanceMethods.InvokeVirtualBooleanMethod ("requestKeyControl_V3.(IZ)Z", this, __args);
 	}
 
 #pragma warning disable 0169

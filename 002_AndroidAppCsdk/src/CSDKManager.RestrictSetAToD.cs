@@ -129,8 +129,7 @@ namespace Android.App.Csdk {
 			// The Bundle arrives as a handle and is wrapped without taking ownership of it. A zero
 			// handle produces null restrictions.
 			global::Android.OS.Bundle restrictions = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (native_restrictions, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetApplicationRestriction (packageName, restrictions);
-			return __ret;
+			return __this.SetApplicationRestriction (packageName, restrictions);
 		}
 #pragma warning restore 0169
 		[Register ("setApplicationRestriction", "(Ljava/lang/String;Landroid/os/Bundle;)Z", "GetSetApplicationRestriction_Ljava_lang_String_Landroid_os_Bundle_Handler")]
@@ -145,8 +144,7 @@ namespace Android.App.Csdk {
 				__args [1] = new JniArgumentValue (restrictions == null ? IntPtr.Zero : restrictions.Handle);
 				// The SDK's boolean result is returned as is. Any exception thrown on the Java
 				// side propagates out of this method.
-				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_packageName);
 				// Keeps restrictions reachable until the Java call returns. Otherwise the
@@ -240,8 +238,7 @@ namespace Android.App.Csdk {
 		static bool n_SetBrightness_I (IntPtr jnienv, IntPtr native__this, int brightness)
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetBrightness (brightness);
-			return __ret;
+			return __this.SetBrightness (brightness);
 		}
 #pragma warning restore 0169
 		/// <summary>
@@ -254,8 +251,7 @@ namespace Android.App.Csdk {
 			const string __id = "setBrightness.(I)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (brightness);
-			bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __ret;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 #pragma warning disable 0169
@@ -337,8 +333,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string path = JNIEnv.GetString (native_path, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetCustomBootAnim (path);
-			return __ret;
+			return __this.SetCustomBootAnim (path);
 		}
 #pragma warning restore 0169
 		/// <summary>
@@ -354,8 +349,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_path);
-				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_path);
 			}
@@ -463,8 +457,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string path = JNIEnv.GetString (native_path, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetCustomLogo (path);
-			return __ret;
+			return __this.SetCustomLogo (path);
 		}
 #pragma warning restore 0169
 		[Register ("setCustomLogo", "(Ljava/lang/String;)Z", "GetSetCustomLogo_Ljava_lang_String_Handler")]
@@ -476,8 +469,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_path);
-				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_path);
 			}
@@ -495,8 +487,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string path = JNIEnv.GetString (native_path, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetCustomShutAnim (path);
-			return __ret;
+			return __this.SetCustomShutAnim (path);
 		}
 #pragma warning restore 0169
 		[Register ("setCustomShutAnim", "(Ljava/lang/String;)Z", "GetSetCustomShutAnim_Ljava_lang_String_Handler")]
@@ -508,8 +499,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_path);
-				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_path);
 			}
@@ -557,8 +547,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string apnId = JNIEnv.GetString (native_apnId, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetDefaultApnV3 (apnId);
-			return __ret;
+			return __this.SetDefaultApnV3 (apnId);
 		}
 #pragma warning restore 0169
 		[Register ("setDefaultApnV3", "(Ljava/lang/String;)Z", "GetSetDefaultApnV3_Ljava_lang_String_Handler")]
@@ -570,8 +559,7 @@ namespace Android.App.Csdk {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_apnId);
-				bool __ret = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __ret;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_apnId);
 			}

@@ -54,8 +54,7 @@ namespace Android.App.Csdk {
 			string? var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
 			// The call is virtual, so a managed subclass override runs here, and its result
 			// becomes the Java return value.
-			bool __ret = __this.SetDefaultInputMethod (var1);
-			return __ret;
+			return __this.SetDefaultInputMethod (var1);
 		}
 #pragma warning restore 0169
 		/// <summary>
@@ -209,8 +208,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetDeviceOwner (var1);
-			return __ret;
+			return __this.SetDeviceOwner (var1);
 		}
 #pragma warning restore 0169
 		[Register ("setDeviceOwner", "(Ljava/lang/String;)Z", "GetSetDeviceOwner_Ljava_lang_String_Handler")]
@@ -289,8 +287,7 @@ namespace Android.App.Csdk {
 			// The Java list is wrapped, not copied in advance. Reads by an override go through to
 			// the caller's Java object.
 			global::System.Collections.Generic.IList<string?>? var3 = global::Android.Runtime.JavaList<string?>.FromJniHandle (native_var3, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetHttpProxy (var1, var2, var3);
-			return __ret;
+			return __this.SetHttpProxy (var1, var2, var3);
 		}
 #pragma warning restore 0169
 		[Register ("setHttpProxy", "(Ljava/lang/String;ILjava/util/List;)Z", "GetSetHttpProxy_Ljava_lang_String_ILjava_util_List_Handler")]
@@ -361,8 +358,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetLauncher (var1);
-			return __ret;
+			return __this.SetLauncher (var1);
 		}
 #pragma warning restore 0169
 		[Register ("setLauncher", "(Ljava/lang/String;)Z", "GetSetLauncher_Ljava_lang_String_Handler")]
@@ -389,8 +385,7 @@ namespace Android.App.Csdk {
 		static bool n_SetLocationMode_I (IntPtr jnienv, IntPtr native__this, int var1)
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.SetLocationMode (var1);
-			return __ret;
+			return __this.SetLocationMode (var1);
 		}
 #pragma warning restore 0169
 		[Register ("setLocationMode", "(I)Z", "GetSetLocationMode_IHandler")]
@@ -421,8 +416,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? var2 = JNIEnv.GetString (native_var2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetLockPassword (var1, var2);
-			return __ret;
+			return __this.SetLockPassword (var1, var2);
 		}
 #pragma warning restore 0169
 		/// <summary>
@@ -454,8 +448,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetLockPassword (var1);
-			return __ret;
+			return __this.SetLockPassword (var1);
 		}
 #pragma warning restore 0169
 		/// <summary>
@@ -487,8 +480,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? var2 = JNIEnv.GetString (native_var2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetLockPin (var1, var2);
-			return __ret;
+			return __this.SetLockPin (var1, var2);
 		}
 #pragma warning restore 0169
 		[Register ("setLockPin", "(ZLjava/lang/String;)Z", "GetSetLockPin_ZLjava_lang_String_Handler")]
@@ -517,8 +509,7 @@ namespace Android.App.Csdk {
 		{
 			global::Android.App.Csdk.CSDKManager __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? var1 = JNIEnv.GetString (native_var1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.SetLockPin (var1);
-			return __ret;
+			return __this.SetLockPin (var1);
 		}
 #pragma warning restore 0169
 		[Register ("setLockPin", "(Ljava/lang/String;)Z", "GetSetLockPin_Ljava_lang_String_Handler")]

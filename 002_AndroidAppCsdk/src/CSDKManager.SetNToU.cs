@@ -78,8 +78,7 @@ namespace Android.App.Csdk {
 				const string __id = "setNtpServer.(Ljava/lang/String;)Z";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}
@@ -104,8 +103,7 @@ namespace Android.App.Csdk {
 			const string __id = "setNtpSyncInterval.(I)Z";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (var1);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 		static Delegate GetSetPackageEnabled_Ljava_lang_String_ZHandler ()
@@ -231,8 +229,7 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_var1);
 				__args [1] = new JniArgumentValue (native_var2);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 				JNIEnv.DeleteLocalRef (native_var2);
@@ -455,8 +452,7 @@ namespace Android.App.Csdk {
 				const string __id = "setSystemNavigationMode.(Ljava/lang/String;)Z";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_var1);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_var1);
 			}

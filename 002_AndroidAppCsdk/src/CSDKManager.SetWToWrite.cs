@@ -24,8 +24,7 @@ namespace Android.App.Csdk {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (band);
 				__args [1] = new JniArgumentValue (native_channels);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_channels);
 				// Keeps the managed list reachable until the Java call has returned, so its peer
@@ -64,8 +63,7 @@ namespace Android.App.Csdk {
 			// needed.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (roaming);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		}
 
 #pragma warning disable 0169
@@ -89,8 +87,7 @@ namespace Android.App.Csdk {
 		{
 			const string __id = "shutdownDevice.()Z";
 			// The Java method takes no parameters, so no argument buffer is passed.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 #pragma warning disable 0169
@@ -113,8 +110,7 @@ namespace Android.App.Csdk {
 		public virtual unsafe bool SleepDevice ()
 		{
 			const string __id = "sleepDevice.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 #pragma warning disable 0169
@@ -177,8 +173,7 @@ namespace Android.App.Csdk {
 		public virtual unsafe bool UnlockScreen ()
 		{
 			const string __id = "unlockScreen.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 #pragma warning disable 0169
@@ -283,8 +278,7 @@ namespace Android.App.Csdk {
 		public virtual unsafe bool WakeupDevice ()
 		{
 			const string __id = "wakeupDevice.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 #pragma warning disable 0169
@@ -305,8 +299,7 @@ namespace Android.App.Csdk {
 			string? content = JNIEnv.GetString (native_content, JniHandleOwnership.DoNotTransfer);
 			// The bool from the managed method, which may be an override, is returned to Java as
 			// the jboolean result.
-			bool __result = __this.WriteFileToBackup (directory!, fileName!, content!);
-			return __result;
+			return __this.WriteFileToBackup (directory!, fileName!, content!);
 		}
 #pragma warning restore 0169
 
@@ -324,8 +317,7 @@ namespace Android.App.Csdk {
 				__args [0] = new JniArgumentValue (native_directory);
 				__args [1] = new JniArgumentValue (native_fileName);
 				__args [2] = new JniArgumentValue (native_content);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_directory);
 				JNIEnv.DeleteLocalRef (native_fileName);
