@@ -657,18 +657,18 @@ namespace Android.App.Csdk
         /// overrides InstallCa. The three strings are converted in argument order, and that order
         /// must match the "(String;String;String)" signature.
         /// </summary>
-        static void n_InstallCa_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_first, IntPtr native_second, IntPtr native_third)
+        static void n_InstallCa_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_certificateName, IntPtr native_certificatePath, IntPtr native_password)
         {
             var __this = global::Java.Lang.Object.GetObject<global::Android.App.Csdk.CSDKManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // Each argument is read with DoNotTransfer, because the Java caller still owns these
             // references.
-            var first = JNIEnv.GetString(native_first, JniHandleOwnership.DoNotTransfer);
-            var second = JNIEnv.GetString(native_second, JniHandleOwnership.DoNotTransfer);
-            var third = JNIEnv.GetString(native_third, JniHandleOwnership.DoNotTransfer);
+            var certificateName = JNIEnv.GetString(native_certificateName, JniHandleOwnership.DoNotTransfer);
+            var certificatePath = JNIEnv.GetString(native_certificatePath, JniHandleOwnership.DoNotTransfer);
+            var password = JNIEnv.GetString(native_password, JniHandleOwnership.DoNotTransfer);
             // The null-forgiving operators only silence the compiler. A null Java string still
             // arrives as null in the override, so overrides must allow for null in all three
             // arguments.
-            __this.InstallCa(first!, second!, third!);
+            __this.InstallCa(certificateName!, certificatePath!, password!);
         }
     }
 }
