@@ -56,7 +56,7 @@ namespace Tests
 		{
 			var activity = Launch ("SN-A1", "TB330XU", allFilesAccess: false);
 			Assert.Equal ("SN-A1", View (activity, "textSerialNumber").Text);
-			Assert.Equal (2, AppCompatDelegate.DefaultNightMode);
+			Assert.Equal (AppCompatDelegate.ModeNightYes, AppCompatDelegate.DefaultNightMode);
 			var (intent, requestCode) = Assert.Single (Host.StartedActivities);
 			Assert.Equal (Settings.ActionManageAppAllFilesAccessPermission, intent.Action);
 			Assert.Equal ("package:com.esnregistrationappandroid", intent.Data!.ToString ());

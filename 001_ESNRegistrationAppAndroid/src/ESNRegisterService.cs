@@ -15,7 +15,7 @@ namespace ESNRegistrationAppAndroid
     public class ESNRegisterService
     {
         // Properties
-        public Uri disUri { get; set; }
+        public Uri baseUri { get; set; }
         public string url { get; set; }
         public string apiKey { get; set; }
         public string userName { get; set; }
@@ -38,7 +38,7 @@ namespace ESNRegistrationAppAndroid
         {
             // ESN_SERVER_URL, when set, points the app at another server (a replacement on 127.0.0.1).
             this.url = Environment.GetEnvironmentVariable("ESN_SERVER_URL") ?? "https://mdm-server.example";
-            this.disUri = new Uri(this.url + "/");
+            this.baseUri = new Uri(this.url + "/");
             this.apiKey = "YOUR_API_KEY";
             this.userName = "YOUR_API_USER";
             this.password = "YOUR_API_PASSWORD";
@@ -56,7 +56,7 @@ namespace ESNRegistrationAppAndroid
         /// </summary>
         private void SetupClient(HttpClient client)
         {
-            client.BaseAddress = this.disUri;
+            client.BaseAddress = this.baseUri;
             // Basic scheme: the text "user:password" as ASCII bytes, then Base64. For example,
             // "a:b" is sent as "Basic YTpi". Non-ASCII characters become '?' under ASCII encoding.
             client.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue(

@@ -50,7 +50,7 @@ namespace ESNRegistrationAppAndroid
             // system setting.
             if(Android.OS.Build.Model == "TB330XU" || Android.OS.Build.Model == "TB330FU")
             {
-                AppCompatDelegate.DefaultNightMode = 2;
+                AppCompatDelegate.DefaultNightMode = AppCompatDelegate.ModeNightYes;
             }
             // Opens settings when all-files access is not held. Writing under shared storage in
             // WriteESNNumberToFile depends on it.

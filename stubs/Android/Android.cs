@@ -208,7 +208,9 @@ namespace AndroidX.AppCompat.App
 
 	public static class AppCompatDelegate
 	{
-		/// <summary>-1 follows the system (MODE_NIGHT_FOLLOW_SYSTEM); 2 is MODE_NIGHT_YES.</summary>
+		public const int ModeNightYes = 2;
+
+		/// <summary>-1 follows the system (MODE_NIGHT_FOLLOW_SYSTEM).</summary>
 		public static int DefaultNightMode { get; set; } = -1;
 	}
 }
