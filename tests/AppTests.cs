@@ -47,15 +47,15 @@ namespace Tests
 		protected static TextView View (Activity activity, string id) => (TextView) Host.FindView (activity, id);
 	}
 
-	/// <summary>Jobs A1, A4, A5, A6: MainActivity as the stand-in host launches it.</summary>
+	/// <summary>MainActivity as the stand-in host launches it.</summary>
 	public class AppTests : AppHost
 	{
 
 		[Fact]
-		public void A1_LaunchShowsSerialSetsNightModeAndAsksForAccess ()
+		public void LaunchShowsSerialSetsNightModeAndAsksForAccess ()
 		{
-			var activity = Launch ("SN-A1", "TB330XU", allFilesAccess: false);
-			Assert.Equal ("SN-A1", View (activity, "textSerialNumber").Text);
+			var activity = Launch ("SN-LAUNCH", "TB330XU", allFilesAccess: false);
+			Assert.Equal ("SN-LAUNCH", View (activity, "textSerialNumber").Text);
 			Assert.Equal (AppCompatDelegate.ModeNightYes, AppCompatDelegate.DefaultNightMode);
 			var (intent, requestCode) = Assert.Single (Host.StartedActivities);
 			Assert.Equal (Settings.ActionManageAppAllFilesAccessPermission, intent.Action);
@@ -64,13 +64,13 @@ namespace Tests
 
 			Host.StartedActivities.Clear ();
 			AppCompatDelegate.DefaultNightMode = -1;
-			Launch ("SN-A1", "TB300FU", allFilesAccess: true);
+			Launch ("SN-LAUNCH", "TB300FU", allFilesAccess: true);
 			Assert.Equal (-1, AppCompatDelegate.DefaultNightMode);
 			Assert.Empty (Host.StartedActivities);
 		}
 
 		[Fact]
-		public void A4_TapSerialRereadsItFromFile ()
+		public void TapSerialRereadsItFromFile ()
 		{
 			var activity = Launch ("SN-CSDK");
 			var serial = View (activity, "textSerialNumber");
@@ -95,9 +95,9 @@ namespace Tests
 		}
 
 		[Fact]
-		public void A5_OkExitsTheExample ()
+		public void OkExitsTheExample ()
 		{
-			var start = new System.Diagnostics.ProcessStartInfo ("dotnet", new [] { Path.Combine (AppContext.BaseDirectory, "Example.dll"), "SN-A5", "TB300FU", "--all-files-access" }) {
+			var start = new System.Diagnostics.ProcessStartInfo ("dotnet", new [] { Path.Combine (AppContext.BaseDirectory, "Example.dll"), "SN-EXAMPLE", "TB300FU", "--all-files-access" }) {
 				RedirectStandardInput = true,
 				RedirectStandardOutput = true,
 			};
@@ -107,14 +107,14 @@ namespace Tests
 			string output = example.StandardOutput.ReadToEnd ();
 			Assert.True (example.WaitForExit (60000));
 			Assert.Equal (0, example.ExitCode);
-			Assert.Contains ("textSerialNumber TextView \"SN-A5\"", output);
+			Assert.Contains ("textSerialNumber TextView \"SN-EXAMPLE\"", output);
 			Assert.DoesNotContain ("never read", output);
 		}
 
 		[Fact]
-		public void A6_PermissionResultsReachEssentials ()
+		public void PermissionResultsReachEssentials ()
 		{
-			var activity = Launch ("SN-A6");
+			var activity = Launch ("SN-PERMISSIONS");
 			Assert.Same (activity, Xamarin.Essentials.Platform.CurrentActivity);
 			var permissions = new [] { "android.permission.CAMERA" };
 			var results = new [] { Permission.Granted };

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Jobs B1–B8: CSDKManager's own members, through the JNI stand-in to the stand-in device.</summary>
+	/// <summary>CSDKManager's own members, through the JNI stand-in to the stand-in device.</summary>
 	public class BindingTests
 	{
 		readonly Context context = new ContextWrapper ();
@@ -26,7 +26,7 @@ namespace Tests
 		object?[] LastArgs (string name) => CsdkDevice.Calls.Last (c => c.Name == name).Args;
 
 		[Fact]
-		public void B1_CreatesForContextAndQueries ()
+		public void CreatesForContextAndQueries ()
 		{
 			Assert.Same (context, LastArgs ("<init>") [0]);
 			CsdkDevice.DeviceInfo [2] = "SN-0042";
@@ -40,7 +40,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void B2_StringListsArraysAndMaps ()
+		public void StringListsArraysAndMaps ()
 		{
 			manager.AddWifiWhiteList (new List<string?> { "home", "office" });
 			manager.RemoveWifiWhiteList (new List<string> { "home" });
@@ -58,7 +58,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void B3_RestrictionsAndSettings ()
+		public void RestrictionsAndSettings ()
 		{
 			Assert.True (manager.DisallowApnV3 (true));
 			Assert.Equal (new object [] { true }, LastArgs ("disallowApnV3"));
@@ -72,7 +72,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void B4_ObjectArgumentsAndResults ()
+		public void ObjectArgumentsAndResults ()
 		{
 			var intent = new Intent ("android.intent.action.VIEW");
 			var filter = new IntentFilter ("android.intent.action.MAIN");
@@ -97,7 +97,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void B5_StreamsInAndOut ()
+		public void StreamsInAndOut ()
 		{
 			Assert.True (manager.CopyFileToSdcard (new MemoryStream (new byte [] { 1, 2, 3 }), "/sdcard", "f.bin"));
 			var output = new MemoryStream ();
@@ -106,7 +106,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void B6_StaticLauncherPackageName ()
+		public void StaticLauncherPackageName ()
 		{
 			CsdkDevice.LauncherPackages [1] = "com.example.launcher";
 			Assert.Equal ("com.example.launcher", CSDKManager.GetLauncherPackageName (context, 1));
@@ -121,7 +121,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void B7_JavaReachesManagedOverrideThroughConnector ()
+		public void JavaReachesManagedOverrideThroughConnector ()
 		{
 			CsdkDevice.DeviceInfo [2] = "SN-1";
 			var subclass = new SerialOverride (context);
@@ -130,7 +130,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void B8_LicenceCallsStayRefused ()
+		public void LicenceCallsStayRefused ()
 		{
 			manager.ActivateLicense ("ANY-KEY");
 			Assert.False (manager.IsLicenseKeyEnabled ("com.example"));

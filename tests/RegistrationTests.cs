@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Jobs S1–S3, A2, A3 against the server replacement, started on 127.0.0.1 on a free port.</summary>
+	/// <summary>ESNRegisterService and registration against the server replacement, started on 127.0.0.1 on a free port.</summary>
 	public class RegistrationTests : AppHost
 	{
 		const string AppApiKey = "YOUR_API_KEY";
@@ -55,7 +55,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void S1_ListsDevicesAndFindsIdBySerial ()
+		public void ListsDevicesAndFindsIdBySerial ()
 		{
 			var service = new ESNRegisterService ();
 			Assert.True (service.GetMDMDevices ());
@@ -65,7 +65,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void S2_SearchesGridBySerial ()
+		public void SearchesGridBySerial ()
 		{
 			var service = new ESNRegisterService ();
 			Assert.True (service.GetDeviceGrid ("ha1xy2z3"));
@@ -78,7 +78,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void S3_FindsEsnColumnAndStoresEsn ()
+		public void FindsEsnColumnAndStoresEsn ()
 		{
 			var service = new ESNRegisterService { deviceId = "8f1c2a10-0003" };
 			service.GetESNCustomColumnId ();
@@ -92,7 +92,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void A2_RegistersValidEsn ()
+		public void RegistersValidEsn ()
 		{
 			var activity = Launch ("PF4K9QWE");
 			Assert.Equal ("Successfully updated ESN", ConfirmationAfterRegistering (activity, "ZT123456789"));
@@ -102,7 +102,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void A3_RefusalMessages ()
+		public void RefusalMessages ()
 		{
 			var activity = Launch ("HA1XY2Z3");
 			Assert.Equal ("No ESN Number entered or Unable to get Serial Number from device", ConfirmationAfterRegistering (activity, ""));
